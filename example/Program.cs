@@ -1,0 +1,29 @@
+// Plays the host's part: loads the dictionaries into the Bridge stand-in with a few scripts, then
+// calls the wrappers as an add-in would and prints what came back.
+using System;
+using Microsoft.Dexterity.Bridge;
+using Micr = Microsoft.Dexterity.Applications.MekormaMicrDictionary;
+
+Dictionary micr = Application.Dictionaries.Add("Mekorma MICR", new Dictionary("Mekorma MICR", 3830));
+// ValidateBatch stops printing for batches whose ID starts with "HOLD".
+micr.Procedures.Add("ValidateBatch", new Script(args => args[1].Value = !((string)args[0].Value).StartsWith("HOLD")));
+// ME_MEM_User_Synchronize returns 0 for a user ID and 1 when none is given.
+micr.Procedures.Add("ME_MEM_User_Synchronize", new Script(args => args[0].Value = args[1].Value == null ? 1 : 0));
+
+foreach (string batch in new[] { "PAY0001", "HOLD0002" }) {
+	bool printing = true;
+	Micr.ValidateBatchProcedure._Instance.Invoke(batch, ref printing);
+	Console.WriteLine($"ValidateBatch({batch}): continue printing = {printing}");
+}
+int code = -1;
+Micr.MeMemUserSynchronizeProcedure._Instance.Invoke(ref code, "sa");
+Console.WriteLine($"ME_MEM_User_Synchronize(sa): return code = {code}");
+Micr.MeMemUserSynchronizeProcedure._Instance.Invoke(ref code);
+Console.WriteLine($"ME_MEM_User_Synchronize(): return code = {code}");
+
+// An add-in hooks ValidateBatch: before the script it sees the batch; after, the flag it left.
+Micr.ValidateBatchProcedure._Instance.InvokeBeforeOriginal += (sender, e) => Console.WriteLine($"  before ValidateBatch: batch {e.inParam1}");
+Micr.ValidateBatchProcedure._Instance.InvokeAfterOriginal += (sender, e) => Console.WriteLine($"  after ValidateBatch: continue printing = {e.inoutParam2}");
+bool hooked = true;
+Micr.ValidateBatchProcedure._Instance.Invoke("HOLD0003", ref hooked);
+Console.WriteLine($"ValidateBatch(HOLD0003) with hooks: continue printing = {hooked}");

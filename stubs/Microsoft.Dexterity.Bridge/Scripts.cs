@@ -1,0 +1,115 @@
+// Stand-in for the host's Dexterity Bridge: scripts run a body given by whoever defines the
+// dictionary, with Before and After handlers around it on the same argument array.
+using System;
+using System.Collections.Generic;
+
+namespace Microsoft.Dexterity.Bridge
+{
+	public enum AttachType { Before, After }
+
+	public enum InvokeOptions { Default, None, NONE = None }
+
+	/// <summary>One call argument: a value, or a host field passed by reference.</summary>
+	public class Argument
+	{
+		private object value;
+		private readonly FieldBase field;
+
+		public Argument()
+		{
+		}
+
+		internal Argument(FieldBase field)
+		{
+			this.field = field;
+		}
+
+		public object Value
+		{
+			get { return field != null ? field.BoxedValue : value; }
+			set { if (field != null) { field.BoxedValue = value; } else { this.value = value; } }
+		}
+	}
+
+	/// <summary>A procedure or function of a dictionary; the body stands for its own script.</summary>
+	public class Script
+	{
+		private readonly Action<Argument[]> body;
+		private readonly List<KeyValuePair<Delegate, KeyValuePair<AttachType, Action<Argument[]>>>> handlers =
+			new List<KeyValuePair<Delegate, KeyValuePair<AttachType, Action<Argument[]>>>>();
+
+		public Script(Action<Argument[]> body)
+		{
+			this.body = body;
+		}
+
+		internal void Attach(Delegate key, AttachType type, Action<Argument[]> handler)
+		{
+			handlers.Add(new KeyValuePair<Delegate, KeyValuePair<AttachType, Action<Argument[]>>>(key, new KeyValuePair<AttachType, Action<Argument[]>>(type, handler)));
+		}
+
+		internal void Detach(Delegate key)
+		{
+			handlers.RemoveAll(h => h.Key.Equals(key));
+		}
+
+		public void Invoke(Argument[] args, InvokeOptions options)
+		{
+			Run(args, AttachType.Before);
+			body(args);
+			Run(args, AttachType.After);
+		}
+
+		private void Run(Argument[] args, AttachType type)
+		{
+			foreach (var h in handlers.ToArray()) {
+				if (h.Value.Key == type) { h.Value.Value(args); }
+			}
+		}
+	}
+
+	/// <summary>What procedure and function wrappers share: the script, its handlers and arguments.</summary>
+	public abstract class ScriptProxy
+	{
+		protected abstract Script WrappedScript { get; }
+
+		internal abstract void Fire(Argument[] args, Delegate handler);
+
+		protected void AddEventHandler(Delegate handler, AttachType type)
+		{
+			WrappedScript.Attach(handler, type, args => Fire(args, handler));
+		}
+
+		protected void RemoveEventHandler(Delegate handler)
+		{
+			WrappedScript.Detach(handler);
+		}
+
+		protected Argument PrimitiveToArgument<T>(FieldReadOnly<T> field)
+		{
+			if (field == null) { return new Argument(); }
+			if (field.IsAnchored) { return new Argument(field); }
+			return new Argument { Value = field.Value };
+		}
+	}
+
+	public abstract class ProcedureBase : ScriptProxy
+	{
+		protected abstract void FireInvokeEvent(Argument[] args, Delegate handler);
+
+		internal override void Fire(Argument[] args, Delegate handler)
+		{
+			FireInvokeEvent(args, handler);
+		}
+	}
+
+	public class ProcedureEventArgs : EventArgs
+	{
+		protected Argument[] _arguments;
+
+		public ProcedureEventArgs(Argument[] args)
+		{
+			_arguments = args;
+		}
+	}
+}
