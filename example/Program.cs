@@ -2,6 +2,7 @@
 // calls the wrappers as an add-in would and prints what came back.
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications;
 using Micr = Microsoft.Dexterity.Applications.MekormaMicrDictionary;
 
 Dictionary micr = Application.Dictionaries.Add("Mekorma MICR", new Dictionary("Mekorma MICR", 3830));
@@ -27,3 +28,17 @@ Micr.ValidateBatchProcedure._Instance.InvokeAfterOriginal += (sender, e) => Cons
 bool hooked = true;
 Micr.ValidateBatchProcedure._Instance.Invoke("HOLD0003", ref hooked);
 Console.WriteLine($"ValidateBatch(HOLD0003) with hooks: continue printing = {hooked}");
+
+Dictionary multiBatch = Application.Dictionaries.Add("Multi Batch Management", new Dictionary("Multi Batch Management", 1209));
+Form meUiObj = multiBatch.Forms.Add("meUIObj", new Form());
+// UI_Drive_VendorValidation puts a batch over 1,000.00 on hold.
+meUiObj.Procedures.Add("UI_Drive_VendorValidation", new Script(args => args[6].Value = (short)((decimal)args[2].Value > 1000m ? 1 : 0)));
+// SetDictionary returns the dictionary's product ID.
+meUiObj.Functions.Add("SetDictionary", new Script(args => args[0].Value = multiBatch.ProductId));
+
+foreach (decimal total in new[] { 250m, 4200m }) {
+	short hold = 0;
+	MultiBatchManagement.Forms.MeUiObj.Procedures.UiDriveVendorValidation.Invoke("PAY0001", "FIRST", total, 1, false, false, ref hold);
+	Console.WriteLine($"meUIObj UI_Drive_VendorValidation(total {total}): hold = {hold}");
+}
+Console.WriteLine($"meUIObj SetDictionary() = {MultiBatchManagement.Forms.MeUiObj.Functions.SetDictionary.Invoke()}");

@@ -75,7 +75,7 @@ public class MekormaMicrTests
 		string seen = null;
 		dictionary.Procedures.Add("Trigger_SyUserMstr_Save", new Script(a => { }));
 		TriggerSyUserMstrSaveProcedure.InvokeEventHandler handler = (s, e) =>
-			seen = ((FieldReadOnly<string>)((TableReferenceValue)e.inoutParam1.ToArgument().Value).Table.Fields["User ID"]).Value + e.inParam2;
+			seen = ((FieldReadOnly<string>)Host.Record(e.inoutParam1).Fields["User ID"]).Value + e.inParam2;
 		TriggerSyUserMstrSaveProcedure._Instance.InvokeAfterOriginal += handler;
 		((Field<string>)dictionary.Tables["SY_Users_MSTR"].Fields["User ID"]).Value = "sa";
 

@@ -1,5 +1,6 @@
 // Stand-in for the host's Dexterity Bridge: the host's loaded dictionaries and their named
 // resources, as the example or a test defines them. The host program itself is not rebuilt.
+using System;
 using System.Collections.Generic;
 
 namespace Microsoft.Dexterity.Bridge
@@ -60,5 +61,39 @@ namespace Microsoft.Dexterity.Bridge
 		public BaseNamedCollection<Script> Procedures { get; } = new BaseNamedCollection<Script>();
 		public BaseNamedCollection<Script> Functions { get; } = new BaseNamedCollection<Script>();
 		public BaseNamedCollection<Table> Tables { get; } = new BaseNamedCollection<Table>();
+		public BaseNamedCollection<Form> Forms { get; } = new BaseNamedCollection<Form>();
+	}
+
+	/// <summary>A form of a dictionary, with its own scripts and table buffers.</summary>
+	public class Form
+	{
+		public BaseNamedCollection<Script> Procedures { get; } = new BaseNamedCollection<Script>();
+		public BaseNamedCollection<Script> Functions { get; } = new BaseNamedCollection<Script>();
+		public BaseNamedCollection<Table> Tables { get; } = new BaseNamedCollection<Table>();
+	}
+
+	/// <summary>What a form wrapper is built on: the host's form.</summary>
+	public abstract class FormProxy
+	{
+		protected FormProxy(Form form)
+		{
+		}
+	}
+
+	/// <summary>The name a resource has in its dictionary.</summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed class OriginalNameAttribute : Attribute
+	{
+		public OriginalNameAttribute(string name)
+		{
+			Name = name;
+		}
+
+		public string Name { get; private set; }
+	}
+
+	/// <summary>A composite's component values by name, passed to or returned by a script.</summary>
+	public class ComponentValueCollection : Dictionary<string, object>
+	{
 	}
 }

@@ -53,6 +53,11 @@ namespace Microsoft.Dexterity.Bridge
 			handlers.RemoveAll(h => h.Key.Equals(key));
 		}
 
+		public void Invoke(Argument[] args)
+		{
+			Invoke(args, InvokeOptions.Default);
+		}
+
 		public void Invoke(Argument[] args, InvokeOptions options)
 		{
 			Run(args, AttachType.Before);
@@ -100,6 +105,29 @@ namespace Microsoft.Dexterity.Bridge
 		internal override void Fire(Argument[] args, Delegate handler)
 		{
 			FireInvokeEvent(args, handler);
+		}
+	}
+
+	/// <summary>A function's wrapper: slot 0 of the array is the return value, handlers get the rest.</summary>
+	public abstract class FunctionBase : ScriptProxy
+	{
+		protected abstract void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler);
+
+		internal override void Fire(Argument[] args, Delegate handler)
+		{
+			Argument[] parameters = new Argument[args.Length - 1];
+			Array.Copy(args, 1, parameters, 0, parameters.Length);
+			FireInvokeEvent(parameters, args[0], handler);
+		}
+	}
+
+	public class FunctionEventArgs : ProcedureEventArgs
+	{
+		protected Argument _returnValue;
+
+		public FunctionEventArgs(Argument[] args, Argument returnValue) : base(args)
+		{
+			_returnValue = returnValue;
 		}
 	}
 

@@ -21,6 +21,12 @@ namespace Microsoft.Dexterity.Bridge
 			return clone;
 		}
 
+		/// <summary>Passes the proxy's record by reference.</summary>
+		public static Argument ToArgument(TableProxy table)
+		{
+			return table.ToArgument();
+		}
+
 		/// <summary>The record the reference points at.</summary>
 		public Table Clone(TableReferenceValue reference)
 		{
