@@ -42,3 +42,15 @@ foreach (decimal total in new[] { 250m, 4200m }) {
 	Console.WriteLine($"meUIObj UI_Drive_VendorValidation(total {total}): hold = {hold}");
 }
 Console.WriteLine($"meUIObj SetDictionary() = {MultiBatchManagement.Forms.MeUiObj.Functions.SetDictionary.Invoke()}");
+
+Dictionary vendorValidation = Application.Dictionaries.Add("Mekorma Vendor Validation", new Dictionary("Mekorma Vendor Validation", 4140));
+vendorValidation.Globals.Add("ME_SystemDbName", new FieldWithEvents<string>(vendorValidation, "ME_SystemDbName", "DYNAMICS"));
+// Trig_meProcessObjValidateBatch stops a batch that has vendors on hold; GetVersionMessage reports the build.
+vendorValidation.Procedures.Add("Trig_meProcessObjValidateBatch", new Script(args => args[1].Value = !((string)args[0].Value).StartsWith("HOLD")));
+vendorValidation.Functions.Add("GetVersionMessage", new Script(args => args[0].Value = $"{args[1].Value ?? "new install"} -> 18.2"));
+
+Console.WriteLine($"Global ME_SystemDbName = {MekormaVendorValidation.Globals.MeSystemDbName.Value}");
+bool proceed = true;
+MekormaVendorValidation.Procedures.TrigMeProcessObjValidateBatch.Invoke("HOLD0004", ref proceed);
+Console.WriteLine($"Trig_meProcessObjValidateBatch(HOLD0004): continue = {proceed}");
+Console.WriteLine($"GetVersionMessage(18.1) = {MekormaVendorValidation.Functions.GetVersionMessage.Invoke("18.1")}");

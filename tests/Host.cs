@@ -1,3 +1,7 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
 using Xunit;
 
@@ -51,5 +55,64 @@ static class Host
 	public static Table Record(TableProxy proxy)
 	{
 		return ((TableReferenceValue)proxy.ToArgument().Value).Table;
+	}
+
+	/// <summary>The dictionary names of the resources an accessor holder hands out.</summary>
+	public static string[] Names(Type holder)
+	{
+		return holder.GetProperties().Select(p => p.GetCustomAttribute<OriginalNameAttribute>()?.Name).Where(n => n != null).ToArray();
+	}
+
+	public static Dictionary VendorValidation
+	{
+		get
+		{
+			Dictionary dictionary = Load("Mekorma Vendor Validation", 4140);
+			try { dictionary.Forms["ME_Batch"].ToString(); }
+			catch (System.Collections.Generic.KeyNotFoundException) {
+				foreach (string name in Names(typeof(MekormaVendorValidation.MekormaVendorValidationTables))) dictionary.Tables.Add(name, new Table());
+				foreach (string name in Names(typeof(MekormaVendorValidation.MekormaVendorValidationProcedures))) dictionary.Procedures.Add(name, new Script(a => { }));
+				foreach (string name in Names(typeof(MekormaVendorValidation.MekormaVendorValidationFunctions))) dictionary.Functions.Add(name, new Script(a => { }));
+				foreach (var form in typeof(MekormaVendorValidation.MekormaVendorValidationForms).GetProperties()) {
+					dictionary.Forms.Add(form.GetCustomAttribute<OriginalNameAttribute>().Name, Form(form.PropertyType));
+				}
+				dictionary.Tables["ME_TableVersion_MSTR"].AddField("TableTechnicalName", "").AddField("ME_TableVersion", (short)0);
+				dictionary.Globals.Add("ME_Installed", new FieldWithEvents<bool>(dictionary, "ME_Installed", true));
+				dictionary.Globals.Add("ME_Major", new FieldWithEvents<short>(dictionary, "ME_Major", 18));
+				dictionary.Globals.Add("ME_SystemDbName", new FieldWithEvents<string>(dictionary, "ME_SystemDbName", "DYNAMICS"));
+				dictionary.Globals.Add("ME_Registered", new ArrayField(dictionary, "ME_Registered",
+					new FieldWithEvents<bool>(dictionary, "ME_Registered[1]", true), new FieldWithEvents<bool>(dictionary, "ME_Registered[2]", false)));
+				dictionary.Globals.Add("ME_Triggers", new ArrayField(dictionary, "ME_Triggers",
+					new FieldWithEvents<short>(dictionary, "ME_Triggers[1]", 3), new FieldWithEvents<short>(dictionary, "ME_Triggers[2]", 0)));
+				dictionary.Globals.Add("ValidationObject", ValidationObject(dictionary, "ValidationObject"));
+			}
+			return dictionary;
+		}
+	}
+
+	/// <summary>A form with its own buffer of each table its wrapper's Tables holder names.</summary>
+	public static Form Form(Type wrapper)
+	{
+		Form form = new Form();
+		Type tables = wrapper.GetNestedType("FormTables");
+		foreach (string name in tables == null ? new string[0] : Names(tables)) form.Tables.Add(name, new Table().AddField("Vendor ID", ""));
+		return form;
+	}
+
+	/// <summary>A host ValidationObject composite field, filled with one batch's values.</summary>
+	public static CompositeField ValidationObject(Dictionary dictionary, string fullName)
+	{
+		Composite components = new Composite();
+		components.Add("Batch Number", new FieldWithEvents<string>(dictionary, "Batch Number", "B1"));
+		components.Add("Batch Source", new FieldWithEvents<string>(dictionary, "Batch Source", "PM_Payment"));
+		components.Add("Vendor ID", new FieldWithEvents<string>(dictionary, "Vendor ID", "ACME"));
+		components.Add("Created Date", new FieldWithEvents<DateTime>(dictionary, "Created Date", new DateTime(2026, 12, 15)));
+		components.Add("Created Time", new FieldWithEvents<DateTime>(dictionary, "Created Time", new DateTime(1900, 1, 1, 9, 30, 0)));
+		components.Add("Count", new FieldWithEvents<int>(dictionary, "Count", 12));
+		components.Add("FailureCount", new FieldWithEvents<int>(dictionary, "FailureCount", 2));
+		components.Add("HoldCount", new FieldWithEvents<int>(dictionary, "HoldCount", 1));
+		components.Add("Active", new FieldWithEvents<bool>(dictionary, "Active", true));
+		components.Add("Status", new FieldWithEvents<short>(dictionary, "Status", 3));
+		return new CompositeField(dictionary, fullName, components);
 	}
 }

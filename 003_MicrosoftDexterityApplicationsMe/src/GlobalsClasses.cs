@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         internal ValueSynchronizer<ValidationObjectCompositeData> synchronizer;
         /// <summary>
         /// Set only by the collection constructor. When present, the per-field callbacks also write
-        /// each new value into it.
+        /// each new value into it, under the host's component name.
         /// </summary>
         internal ComponentValueCollection _ComponentCollection;
 
@@ -891,7 +891,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             _CompositeStruct.BatchNumber = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["BatchNumber"] = value;
+                _ComponentCollection["Batch Number"] = value;
             }
 
             // The whole struct is passed rather than the single field, so the owner always
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             _CompositeStruct.BatchSource = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["BatchSource"] = value;
+                _ComponentCollection["Batch Source"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -915,7 +915,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             _CompositeStruct.VendorId = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["VendorId"] = value;
+                _ComponentCollection["Vendor ID"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -926,7 +926,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             _CompositeStruct.CreatedDate = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["CreatedDate"] = value;
+                _ComponentCollection["Created Date"] = value;
             }
 
             this.synchronize(_CompositeStruct);
@@ -937,7 +937,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             _CompositeStruct.CreatedTime = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["CreatedTime"] = value;
+                _ComponentCollection["Created Time"] = value;
             }
 
             this.synchronize(_CompositeStruct);

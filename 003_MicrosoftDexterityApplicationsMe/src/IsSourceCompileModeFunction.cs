@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["IsSourceCompileMode"];
+                return root.Dictionary.Functions["IsSourceCompileMode"];
             }
         }
         

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         protected virtual void Dispose(bool managedResources) {
             		if (!managedResources) return;
 		if (!this.Disposed_) {
-			Microsoft.Dexterity.Bridge.Application.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Batch"]);
+			root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Batch"]);
 			Disposed_ = true;
 			instance = null;
 		}
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         #endregion
         
         protected MeBatchForm() : 
-                base(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Batch"]) {
+                base(root.Dictionary.Forms["ME_Batch"]) {
         }
         
         internal static MeBatchForm Instance {
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             #region Basic Properties
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Batch"].Procedures["ValidatePMBatch"];
+                    return root.Dictionary.Forms["ME_Batch"].Procedures["ValidatePMBatch"];
                 }
             }
             [global::System.CLSCompliant(false)]

@@ -1,11 +1,12 @@
 /*
- * Provides typed proxies for three tables: the per-table version master, the upgrade history, and
- * the per-table upgrade history. Each proxy finds its Dexterity table lazily by technical name. It
- * uses the dictionary's global table when no form name is given, and that form's own table
- * otherwise. The first lookup is cached in wrappedTable, and every field property reads from that
- * cached table. Each class also offers a lazily created shared instance bound to the global table,
- * plus Clone methods. The clones get a cloned table assigned directly, so they never run the name
- * lookup.
+ * Provides typed proxies for twenty-four tables. The first three, the per-table version master, the
+ * upgrade history and the per-table upgrade history, give access to their fields; the other
+ * twenty-one are passed whole to scripts and read no field here. Each proxy finds its Dexterity
+ * table lazily by technical name. It uses the dictionary's global table when no form name is given,
+ * and that form's own table otherwise. The first lookup is cached in wrappedTable, and every field
+ * property reads from that cached table. Each class also offers a lazily created shared instance
+ * bound to the global table, plus Clone methods. The clones get a cloned table assigned directly,
+ * so they never run the name lookup.
  */
 using System;
 using Microsoft.Dexterity.Bridge;
@@ -341,6 +342,1224 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 			// MeUpgradeError is a string field, like MeUpgradeProcess, and is read with the same
 			// by-name lookup and cast as every other field here.
 			get { return (FieldReadWrite<string>)WrappedTable.Fields["ME_UpgradeError"]; }
+		}
+	}
+	/// <summary>
+	/// Access MeValidationHist table fields.
+	/// <para>Table Technical Name: MeValidationHist</para>
+	/// </summary>
+	public class MeValidationHistTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public MeValidationHistTable Clone() {
+			MeValidationHistTable clone = new MeValidationHistTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public MeValidationHistTable Clone(TableReferenceValue arg) {
+			MeValidationHistTable clone = new MeValidationHistTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal MeValidationHistTable(string formName) {
+			this.formName = formName;
+		}
+		private MeValidationHistTable() {
+		}
+
+		private static MeValidationHistTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["MeValidationHist"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MeValidationHist"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to MeValidationHist for static use.
+		/// <para>Table Technical Name: MeValidationHist</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeValidationHistTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new MeValidationHistTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access MeValidationSystemSetup table fields.
+	/// <para>Table Technical Name: MeValidationSystemSetup</para>
+	/// </summary>
+	public class MeValidationSystemSetupTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public MeValidationSystemSetupTable Clone() {
+			MeValidationSystemSetupTable clone = new MeValidationSystemSetupTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public MeValidationSystemSetupTable Clone(TableReferenceValue arg) {
+			MeValidationSystemSetupTable clone = new MeValidationSystemSetupTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal MeValidationSystemSetupTable(string formName) {
+			this.formName = formName;
+		}
+		private MeValidationSystemSetupTable() {
+		}
+
+		private static MeValidationSystemSetupTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["MeValidationSystemSetup"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MeValidationSystemSetup"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to MeValidationSystemSetup for static use.
+		/// <para>Table Technical Name: MeValidationSystemSetup</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeValidationSystemSetupTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new MeValidationSystemSetupTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access MeValidationUsers table fields.
+	/// <para>Table Technical Name: MeValidationUsers</para>
+	/// </summary>
+	public class MeValidationUsersTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public MeValidationUsersTable Clone() {
+			MeValidationUsersTable clone = new MeValidationUsersTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public MeValidationUsersTable Clone(TableReferenceValue arg) {
+			MeValidationUsersTable clone = new MeValidationUsersTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal MeValidationUsersTable(string formName) {
+			this.formName = formName;
+		}
+		private MeValidationUsersTable() {
+		}
+
+		private static MeValidationUsersTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["MeValidationUsers"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MeValidationUsers"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to MeValidationUsers for static use.
+		/// <para>Table Technical Name: MeValidationUsers</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeValidationUsersTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new MeValidationUsersTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access MeVendorSetup table fields.
+	/// <para>Table Technical Name: MeVendorSetup</para>
+	/// </summary>
+	public class MeVendorSetupTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public MeVendorSetupTable Clone() {
+			MeVendorSetupTable clone = new MeVendorSetupTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public MeVendorSetupTable Clone(TableReferenceValue arg) {
+			MeVendorSetupTable clone = new MeVendorSetupTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal MeVendorSetupTable(string formName) {
+			this.formName = formName;
+		}
+		private MeVendorSetupTable() {
+		}
+
+		private static MeVendorSetupTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["MeVendorSetup"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MeVendorSetup"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to MeVendorSetup for static use.
+		/// <para>Table Technical Name: MeVendorSetup</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeVendorSetupTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new MeVendorSetupTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access MeVendorTemp table fields.
+	/// <para>Table Technical Name: MeVendorTemp</para>
+	/// </summary>
+	public class MeVendorTempTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public MeVendorTempTable Clone() {
+			MeVendorTempTable clone = new MeVendorTempTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public MeVendorTempTable Clone(TableReferenceValue arg) {
+			MeVendorTempTable clone = new MeVendorTempTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal MeVendorTempTable(string formName) {
+			this.formName = formName;
+		}
+		private MeVendorTempTable() {
+		}
+
+		private static MeVendorTempTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["MeVendorTemp"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MeVendorTemp"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to MeVendorTemp for static use.
+		/// <para>Table Technical Name: MeVendorTemp</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeVendorTempTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new MeVendorTempTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access MeValidationVendors table fields.
+	/// <para>Table Technical Name: MeValidationVendors</para>
+	/// </summary>
+	public class MeValidationVendorsTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public MeValidationVendorsTable Clone() {
+			MeValidationVendorsTable clone = new MeValidationVendorsTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public MeValidationVendorsTable Clone(TableReferenceValue arg) {
+			MeValidationVendorsTable clone = new MeValidationVendorsTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal MeValidationVendorsTable(string formName) {
+			this.formName = formName;
+		}
+		private MeValidationVendorsTable() {
+		}
+
+		private static MeValidationVendorsTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["MeValidationVendors"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MeValidationVendors"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to MeValidationVendors for static use.
+		/// <para>Table Technical Name: MeValidationVendors</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeValidationVendorsTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new MeValidationVendorsTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access MeValidationDates table fields.
+	/// <para>Table Technical Name: MeValidationDates</para>
+	/// </summary>
+	public class MeValidationDatesTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public MeValidationDatesTable Clone() {
+			MeValidationDatesTable clone = new MeValidationDatesTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public MeValidationDatesTable Clone(TableReferenceValue arg) {
+			MeValidationDatesTable clone = new MeValidationDatesTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal MeValidationDatesTable(string formName) {
+			this.formName = formName;
+		}
+		private MeValidationDatesTable() {
+		}
+
+		private static MeValidationDatesTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["MeValidationDates"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MeValidationDates"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to MeValidationDates for static use.
+		/// <para>Table Technical Name: MeValidationDates</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeValidationDatesTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new MeValidationDatesTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access MeValidationVendorsTemp table fields.
+	/// <para>Table Technical Name: MeValidationVendorsTemp</para>
+	/// </summary>
+	public class MeValidationVendorsTempTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public MeValidationVendorsTempTable Clone() {
+			MeValidationVendorsTempTable clone = new MeValidationVendorsTempTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public MeValidationVendorsTempTable Clone(TableReferenceValue arg) {
+			MeValidationVendorsTempTable clone = new MeValidationVendorsTempTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal MeValidationVendorsTempTable(string formName) {
+			this.formName = formName;
+		}
+		private MeValidationVendorsTempTable() {
+		}
+
+		private static MeValidationVendorsTempTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["MeValidationVendorsTemp"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MeValidationVendorsTemp"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to MeValidationVendorsTemp for static use.
+		/// <para>Table Technical Name: MeValidationVendorsTemp</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeValidationVendorsTempTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new MeValidationVendorsTempTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access SY_Registration table fields.
+	/// <para>Table Technical Name: SY_Registration</para>
+	/// </summary>
+	public class SyRegistrationTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public SyRegistrationTable Clone() {
+			SyRegistrationTable clone = new SyRegistrationTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public SyRegistrationTable Clone(TableReferenceValue arg) {
+			SyRegistrationTable clone = new SyRegistrationTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal SyRegistrationTable(string formName) {
+			this.formName = formName;
+		}
+		private SyRegistrationTable() {
+		}
+
+		private static SyRegistrationTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["SY_Registration"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["SY_Registration"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to SY_Registration for static use.
+		/// <para>Table Technical Name: SY_Registration</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static SyRegistrationTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new SyRegistrationTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access SY_Users_MSTR table fields.
+	/// <para>Table Technical Name: SY_Users_MSTR</para>
+	/// </summary>
+	public class SyUsersMstrTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public SyUsersMstrTable Clone() {
+			SyUsersMstrTable clone = new SyUsersMstrTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public SyUsersMstrTable Clone(TableReferenceValue arg) {
+			SyUsersMstrTable clone = new SyUsersMstrTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal SyUsersMstrTable(string formName) {
+			this.formName = formName;
+		}
+		private SyUsersMstrTable() {
+		}
+
+		private static SyUsersMstrTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["SY_Users_MSTR"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["SY_Users_MSTR"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to SY_Users_MSTR for static use.
+		/// <para>Table Technical Name: SY_Users_MSTR</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static SyUsersMstrTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new SyUsersMstrTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access sySecurityAssignTaskOperations table fields.
+	/// <para>Table Technical Name: sySecurityAssignTaskOperations</para>
+	/// </summary>
+	public class SySecurityAssignTaskOperationsTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public SySecurityAssignTaskOperationsTable Clone() {
+			SySecurityAssignTaskOperationsTable clone = new SySecurityAssignTaskOperationsTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public SySecurityAssignTaskOperationsTable Clone(TableReferenceValue arg) {
+			SySecurityAssignTaskOperationsTable clone = new SySecurityAssignTaskOperationsTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal SySecurityAssignTaskOperationsTable(string formName) {
+			this.formName = formName;
+		}
+		private SySecurityAssignTaskOperationsTable() {
+		}
+
+		private static SySecurityAssignTaskOperationsTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["sySecurityAssignTaskOperations"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["sySecurityAssignTaskOperations"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to sySecurityAssignTaskOperations for static use.
+		/// <para>Table Technical Name: sySecurityAssignTaskOperations</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static SySecurityAssignTaskOperationsTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new SySecurityAssignTaskOperationsTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access SY_Company_MSTR table fields.
+	/// <para>Table Technical Name: SY_Company_MSTR</para>
+	/// </summary>
+	public class SyCompanyMstrTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public SyCompanyMstrTable Clone() {
+			SyCompanyMstrTable clone = new SyCompanyMstrTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public SyCompanyMstrTable Clone(TableReferenceValue arg) {
+			SyCompanyMstrTable clone = new SyCompanyMstrTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal SyCompanyMstrTable(string formName) {
+			this.formName = formName;
+		}
+		private SyCompanyMstrTable() {
+		}
+
+		private static SyCompanyMstrTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["SY_Company_MSTR"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["SY_Company_MSTR"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to SY_Company_MSTR for static use.
+		/// <para>Table Technical Name: SY_Company_MSTR</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static SyCompanyMstrTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new SyCompanyMstrTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access sySecurityMSTRRole table fields.
+	/// <para>Table Technical Name: sySecurityMSTRRole</para>
+	/// </summary>
+	public class SySecurityMstrRoleTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public SySecurityMstrRoleTable Clone() {
+			SySecurityMstrRoleTable clone = new SySecurityMstrRoleTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public SySecurityMstrRoleTable Clone(TableReferenceValue arg) {
+			SySecurityMstrRoleTable clone = new SySecurityMstrRoleTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal SySecurityMstrRoleTable(string formName) {
+			this.formName = formName;
+		}
+		private SySecurityMstrRoleTable() {
+		}
+
+		private static SySecurityMstrRoleTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["sySecurityMSTRRole"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["sySecurityMSTRRole"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to sySecurityMSTRRole for static use.
+		/// <para>Table Technical Name: sySecurityMSTRRole</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static SySecurityMstrRoleTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new SySecurityMstrRoleTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access sySecurityMSTRTask table fields.
+	/// <para>Table Technical Name: sySecurityMSTRTask</para>
+	/// </summary>
+	public class SySecurityMstrTaskTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public SySecurityMstrTaskTable Clone() {
+			SySecurityMstrTaskTable clone = new SySecurityMstrTaskTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public SySecurityMstrTaskTable Clone(TableReferenceValue arg) {
+			SySecurityMstrTaskTable clone = new SySecurityMstrTaskTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal SySecurityMstrTaskTable(string formName) {
+			this.formName = formName;
+		}
+		private SySecurityMstrTaskTable() {
+		}
+
+		private static SySecurityMstrTaskTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["sySecurityMSTRTask"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["sySecurityMSTRTask"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to sySecurityMSTRTask for static use.
+		/// <para>Table Technical Name: sySecurityMSTRTask</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static SySecurityMstrTaskTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new SySecurityMstrTaskTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access sySecurityAssignTaskRole table fields.
+	/// <para>Table Technical Name: sySecurityAssignTaskRole</para>
+	/// </summary>
+	public class SySecurityAssignTaskRoleTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public SySecurityAssignTaskRoleTable Clone() {
+			SySecurityAssignTaskRoleTable clone = new SySecurityAssignTaskRoleTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public SySecurityAssignTaskRoleTable Clone(TableReferenceValue arg) {
+			SySecurityAssignTaskRoleTable clone = new SySecurityAssignTaskRoleTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal SySecurityAssignTaskRoleTable(string formName) {
+			this.formName = formName;
+		}
+		private SySecurityAssignTaskRoleTable() {
+		}
+
+		private static SySecurityAssignTaskRoleTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["sySecurityAssignTaskRole"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["sySecurityAssignTaskRole"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to sySecurityAssignTaskRole for static use.
+		/// <para>Table Technical Name: sySecurityAssignTaskRole</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static SySecurityAssignTaskRoleTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new SySecurityAssignTaskRoleTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access duCompanyVersions table fields.
+	/// <para>Table Technical Name: duCompanyVersions</para>
+	/// </summary>
+	public class DuCompanyVersionsTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public DuCompanyVersionsTable Clone() {
+			DuCompanyVersionsTable clone = new DuCompanyVersionsTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public DuCompanyVersionsTable Clone(TableReferenceValue arg) {
+			DuCompanyVersionsTable clone = new DuCompanyVersionsTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal DuCompanyVersionsTable(string formName) {
+			this.formName = formName;
+		}
+		private DuCompanyVersionsTable() {
+		}
+
+		private static DuCompanyVersionsTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["duCompanyVersions"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["duCompanyVersions"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to duCompanyVersions for static use.
+		/// <para>Table Technical Name: duCompanyVersions</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static DuCompanyVersionsTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new DuCompanyVersionsTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access Batch_Headers table fields.
+	/// <para>Table Technical Name: Batch_Headers</para>
+	/// </summary>
+	public class BatchHeadersTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public BatchHeadersTable Clone() {
+			BatchHeadersTable clone = new BatchHeadersTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public BatchHeadersTable Clone(TableReferenceValue arg) {
+			BatchHeadersTable clone = new BatchHeadersTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal BatchHeadersTable(string formName) {
+			this.formName = formName;
+		}
+		private BatchHeadersTable() {
+		}
+
+		private static BatchHeadersTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["Batch_Headers"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["Batch_Headers"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to Batch_Headers for static use.
+		/// <para>Table Technical Name: Batch_Headers</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static BatchHeadersTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new BatchHeadersTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access PM_Class_MSTR table fields.
+	/// <para>Table Technical Name: PM_Class_MSTR</para>
+	/// </summary>
+	public class PmClassMstrTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public PmClassMstrTable Clone() {
+			PmClassMstrTable clone = new PmClassMstrTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public PmClassMstrTable Clone(TableReferenceValue arg) {
+			PmClassMstrTable clone = new PmClassMstrTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal PmClassMstrTable(string formName) {
+			this.formName = formName;
+		}
+		private PmClassMstrTable() {
+		}
+
+		private static PmClassMstrTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["PM_Class_MSTR"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["PM_Class_MSTR"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to PM_Class_MSTR for static use.
+		/// <para>Table Technical Name: PM_Class_MSTR</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static PmClassMstrTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new PmClassMstrTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access PM_Vendor_MSTR table fields.
+	/// <para>Table Technical Name: PM_Vendor_MSTR</para>
+	/// </summary>
+	public class PmVendorMstrTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public PmVendorMstrTable Clone() {
+			PmVendorMstrTable clone = new PmVendorMstrTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public PmVendorMstrTable Clone(TableReferenceValue arg) {
+			PmVendorMstrTable clone = new PmVendorMstrTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal PmVendorMstrTable(string formName) {
+			this.formName = formName;
+		}
+		private PmVendorMstrTable() {
+		}
+
+		private static PmVendorMstrTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["PM_Vendor_MSTR"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["PM_Vendor_MSTR"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to PM_Vendor_MSTR for static use.
+		/// <para>Table Technical Name: PM_Vendor_MSTR</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static PmVendorMstrTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new PmVendorMstrTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access PM_Payment_WORK table fields.
+	/// <para>Table Technical Name: PM_Payment_WORK</para>
+	/// </summary>
+	public class PmPaymentWorkTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public PmPaymentWorkTable Clone() {
+			PmPaymentWorkTable clone = new PmPaymentWorkTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public PmPaymentWorkTable Clone(TableReferenceValue arg) {
+			PmPaymentWorkTable clone = new PmPaymentWorkTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal PmPaymentWorkTable(string formName) {
+			this.formName = formName;
+		}
+		private PmPaymentWorkTable() {
+		}
+
+		private static PmPaymentWorkTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["PM_Payment_WORK"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["PM_Payment_WORK"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to PM_Payment_WORK for static use.
+		/// <para>Table Technical Name: PM_Payment_WORK</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static PmPaymentWorkTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new PmPaymentWorkTable();
+				}
+				return instance;
+			}
+		}
+	}
+	/// <summary>
+	/// Access PM_Address_MSTR table fields.
+	/// <para>Table Technical Name: PM_Address_MSTR</para>
+	/// </summary>
+	public class PmAddressMstrTable : TableProxy {
+		/// <summary>
+		/// Clones this instance into a new record
+		/// </summary>
+		public PmAddressMstrTable Clone() {
+			PmAddressMstrTable clone = new PmAddressMstrTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+		/// <summary>
+		/// Clones this instance into an active record
+		/// </summary>
+		public PmAddressMstrTable Clone(TableReferenceValue arg) {
+			PmAddressMstrTable clone = new PmAddressMstrTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+		private string formName;
+		internal PmAddressMstrTable(string formName) {
+			this.formName = formName;
+		}
+		private PmAddressMstrTable() {
+		}
+
+		private static PmAddressMstrTable instance;
+		private Table wrappedTable;
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if (formName == null) {
+						wrappedTable = root.Dictionary.Tables["PM_Address_MSTR"];
+					} else {
+						wrappedTable = root.Dictionary.Forms[formName].Tables["PM_Address_MSTR"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		/// Singleton access to PM_Address_MSTR for static use.
+		/// <para>Table Technical Name: PM_Address_MSTR</para>
+		/// </summary>
+		[CLSCompliant(false)]
+		public static PmAddressMstrTable _Instance {
+			get {
+				if (instance == null) {
+					instance = new PmAddressMstrTable();
+				}
+				return instance;
+			}
 		}
 	}
 }

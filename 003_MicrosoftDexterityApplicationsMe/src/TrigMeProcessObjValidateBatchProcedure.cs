@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Trig_meProcessObjValidateBatch"];
+                return root.Dictionary.Procedures["Trig_meProcessObjValidateBatch"];
             }
         }
         

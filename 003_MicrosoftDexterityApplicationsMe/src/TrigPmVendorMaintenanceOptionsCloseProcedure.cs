@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Trig_PmVendorMaintenance_OptionsClose"];
+                return root.Dictionary.Procedures["Trig_PmVendorMaintenance_OptionsClose"];
             }
         }
         

@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Trig_PmVendorMaintenance_TaxNumberChg"];
+                return root.Dictionary.Procedures["Trig_PmVendorMaintenance_TaxNumberChg"];
             }
         }
         

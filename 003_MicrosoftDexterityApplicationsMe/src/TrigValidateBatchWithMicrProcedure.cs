@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Trig_ValidateBatchWithMICR"];
+                return root.Dictionary.Procedures["Trig_ValidateBatchWithMICR"];
             }
         }
         

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["Trigger_ExcludedFromSecurity"];
+                return root.Dictionary.Functions["Trigger_ExcludedFromSecurity"];
             }
         }
         

@@ -62,6 +62,7 @@ namespace Microsoft.Dexterity.Bridge
 		public BaseNamedCollection<Script> Functions { get; } = new BaseNamedCollection<Script>();
 		public BaseNamedCollection<Table> Tables { get; } = new BaseNamedCollection<Table>();
 		public BaseNamedCollection<Form> Forms { get; } = new BaseNamedCollection<Form>();
+		public BaseNamedCollection<FieldBase> Globals { get; } = new BaseNamedCollection<FieldBase>();
 	}
 
 	/// <summary>A form of a dictionary, with its own scripts and table buffers.</summary>
@@ -70,6 +71,7 @@ namespace Microsoft.Dexterity.Bridge
 		public BaseNamedCollection<Script> Procedures { get; } = new BaseNamedCollection<Script>();
 		public BaseNamedCollection<Script> Functions { get; } = new BaseNamedCollection<Script>();
 		public BaseNamedCollection<Table> Tables { get; } = new BaseNamedCollection<Table>();
+		public BaseNamedCollection<Window> Windows { get; } = new BaseNamedCollection<Window>();
 	}
 
 	/// <summary>What a form wrapper is built on: the host's form.</summary>

@@ -9,7 +9,10 @@ namespace Microsoft.Dexterity.Bridge
 
 	public enum InvokeOptions { Default, None, NONE = None }
 
-	/// <summary>One call argument: a value, or a host field passed by reference.</summary>
+	/// <summary>
+	/// One call argument: a value, a host field passed by reference, or a handle (a field's full name
+	/// and its dictionary's product ID).
+	/// </summary>
 	public class Argument
 	{
 		private object value;
@@ -29,6 +32,10 @@ namespace Microsoft.Dexterity.Bridge
 			get { return field != null ? field.BoxedValue : value; }
 			set { if (field != null) { field.BoxedValue = value; } else { this.value = value; } }
 		}
+
+		public string Handle { get; set; }
+
+		public short ProductId { get; set; }
 	}
 
 	/// <summary>A procedure or function of a dictionary; the body stands for its own script.</summary>
@@ -100,7 +107,10 @@ namespace Microsoft.Dexterity.Bridge
 
 	public abstract class ProcedureBase : ScriptProxy
 	{
-		protected abstract void FireInvokeEvent(Argument[] args, Delegate handler);
+		/// <summary>Calls one handler; a wrapper that declares no event has none to call.</summary>
+		protected virtual void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+		}
 
 		internal override void Fire(Argument[] args, Delegate handler)
 		{
@@ -111,7 +121,10 @@ namespace Microsoft.Dexterity.Bridge
 	/// <summary>A function's wrapper: slot 0 of the array is the return value, handlers get the rest.</summary>
 	public abstract class FunctionBase : ScriptProxy
 	{
-		protected abstract void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler);
+		/// <summary>Calls one handler; a wrapper that declares no event has none to call.</summary>
+		protected virtual void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+		{
+		}
 
 		internal override void Fire(Argument[] args, Delegate handler)
 		{

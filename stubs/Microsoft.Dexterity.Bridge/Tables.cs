@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Bridge
 		/// <summary>Defines a field of the record, as the host's dictionary does.</summary>
 		public Table AddField<T>(string name, T value = default(T))
 		{
-			Fields.Add(name, new Field<T>(value) { IsAnchored = true });
+			Fields.Add(name, new FieldWithEvents<T>(null, name, value));
 			return this;
 		}
 

@@ -9,6 +9,7 @@
  */
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary;
 
 namespace Microsoft.Dexterity.Applications 
 {
