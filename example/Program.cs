@@ -54,3 +54,20 @@ bool proceed = true;
 MekormaVendorValidation.Procedures.TrigMeProcessObjValidateBatch.Invoke("HOLD0004", ref proceed);
 Console.WriteLine($"Trig_meProcessObjValidateBatch(HOLD0004): continue = {proceed}");
 Console.WriteLine($"GetVersionMessage(18.1) = {MekormaVendorValidation.Functions.GetVersionMessage.Invoke("18.1")}");
+
+// The ME_MassValidation form: a Main window with a Batch Number field, and CountRecords, which
+// counts the vendors of the batch and those of them on hold.
+var vendorsOnHold = new[] { ("ACME", false), ("BETA", true), ("GAMMA", false) };
+Form massValidation = vendorValidation.Forms.Add("ME_MassValidation", new Form());
+massValidation.Windows.Add("Main", new Window()).Fields.Add("Batch Number", new FieldWithEvents<string>(vendorValidation, "Batch Number", ""));
+massValidation.Procedures.Add("CountRecords", new Script(args => {
+	args[2].Value = vendorsOnHold.Length;
+	args[3].Value = Array.FindAll(vendorsOnHold, v => v.Item2).Length;
+}));
+
+var mass = MekormaVendorValidation.Forms.MeMassValidation;
+mass.Main.BatchNumber.Value = "PAY0001";
+Console.WriteLine($"ME_MassValidation Main window, Batch Number = {mass.Main.BatchNumber.Value}");
+int vendorCount = 0, holdCount = 0;
+mass.Procedures.CountRecords.Invoke(DateTime.Today, DateTime.Now, ref vendorCount, ref holdCount);
+Console.WriteLine($"ME_MassValidation CountRecords: {vendorCount} vendors, {holdCount} on hold");

@@ -74,7 +74,7 @@ static class Host
 				foreach (string name in Names(typeof(MekormaVendorValidation.MekormaVendorValidationProcedures))) dictionary.Procedures.Add(name, new Script(a => { }));
 				foreach (string name in Names(typeof(MekormaVendorValidation.MekormaVendorValidationFunctions))) dictionary.Functions.Add(name, new Script(a => { }));
 				foreach (var form in typeof(MekormaVendorValidation.MekormaVendorValidationForms).GetProperties()) {
-					dictionary.Forms.Add(form.GetCustomAttribute<OriginalNameAttribute>().Name, Form(form.PropertyType));
+					dictionary.Forms.Add(form.GetCustomAttribute<OriginalNameAttribute>().Name, Form(dictionary, form.PropertyType));
 				}
 				dictionary.Tables["ME_TableVersion_MSTR"].AddField("TableTechnicalName", "").AddField("ME_TableVersion", (short)0);
 				dictionary.Globals.Add("ME_Installed", new FieldWithEvents<bool>(dictionary, "ME_Installed", true));
@@ -90,13 +90,36 @@ static class Host
 		}
 	}
 
-	/// <summary>A form with its own buffer of each table its wrapper's Tables holder names.</summary>
-	public static Form Form(Type wrapper)
+	/// <summary>
+	/// A form with its own buffer of each table its wrapper's Tables holder names, and each window,
+	/// scrolling window and field its window wrappers name.
+	/// </summary>
+	public static Form Form(Dictionary dictionary, Type wrapper)
 	{
 		Form form = new Form();
 		Type tables = wrapper.GetNestedType("FormTables");
 		foreach (string name in tables == null ? new string[0] : Names(tables)) form.Tables.Add(name, new Table().AddField("Vendor ID", ""));
+		foreach (PropertyInfo window in wrapper.GetProperties().Where(p => typeof(WindowProxy).IsAssignableFrom(p.PropertyType))) {
+			Window host = form.Windows.Add(window.GetCustomAttribute<OriginalNameAttribute>().Name, new Window());
+			foreach (PropertyInfo part in window.PropertyType.GetProperties().Where(p => p.IsDefined(typeof(OriginalNameAttribute)))) {
+				string name = part.GetCustomAttribute<OriginalNameAttribute>().Name;
+				if (typeof(FieldBase).IsAssignableFrom(part.PropertyType)) { host.Fields.Add(name, Field(dictionary, part.PropertyType, name)); continue; }
+				ScrollingWindow scrolling = host.ScrollingWindows.Add(name, new ScrollingWindow());
+				foreach (PropertyInfo field in part.PropertyType.GetProperties().Where(p => typeof(FieldBase).IsAssignableFrom(p.PropertyType))) {
+					string fieldName = field.GetCustomAttribute<OriginalNameAttribute>().Name;
+					scrolling.Fields.Add(fieldName, Field(dictionary, field.PropertyType, fieldName));
+				}
+			}
+		}
 		return form;
+	}
+
+	/// <summary>A host field of the wrapper's field type, empty.</summary>
+	private static FieldBase Field(Dictionary dictionary, Type type, string name)
+	{
+		if (type == typeof(PushButton)) return new PushButton(dictionary, name);
+		Type value = type.GetGenericArguments()[0];
+		return (FieldBase)Activator.CreateInstance(type, dictionary, name, value == typeof(string) ? "" : Activator.CreateInstance(value));
 	}
 
 	/// <summary>A host ValidationObject composite field, filled with one batch's values.</summary>
