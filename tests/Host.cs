@@ -10,20 +10,22 @@ using Xunit;
 /// <summary>Plays the host: loads each part's dictionary once, with the tables its proxies bind to.</summary>
 static class Host
 {
-	public static Dictionary Load(string name, short productId)
+	private static Dictionary micr, multiBatch, vendorValidation;
+
+	private static Dictionary Load(string name, short productId)
 	{
-		try { return Application.Dictionaries[name]; }
-		catch (System.Collections.Generic.KeyNotFoundException) { return Application.Dictionaries.Add(name, new Dictionary(name, productId)); }
+		return Application.Dictionaries.Add(name, new Dictionary(name, productId));
 	}
 
 	public static Dictionary Micr
 	{
 		get
 		{
-			Dictionary dictionary = Load("Mekorma MICR", 3830);
-			try { dictionary.Tables["SY_Users_MSTR"].ToString(); }
-			catch (System.Collections.Generic.KeyNotFoundException) { dictionary.Tables.Add("SY_Users_MSTR", new Table().AddField("User ID", "")); }
-			return dictionary;
+			if (micr == null) {
+				micr = Load("Mekorma MICR", 3830);
+				micr.Tables.Add("SY_Users_MSTR", new Table().AddField("User ID", ""));
+			}
+			return micr;
 		}
 	}
 
@@ -31,13 +33,12 @@ static class Host
 	{
 		get
 		{
-			Dictionary dictionary = Load("Multi Batch Management", 1209);
-			try { dictionary.Forms["meUIObj"].ToString(); }
-			catch (System.Collections.Generic.KeyNotFoundException) {
-				dictionary.Tables.Add("MBPB_Criteria_MSTR", new Table().AddField("Criteria ID", ""));
-				dictionary.Forms.Add("meUIObj", MeUiObj());
+			if (multiBatch == null) {
+				multiBatch = Load("Multi Batch Management", 1209);
+				multiBatch.Tables.Add("MBPB_Criteria_MSTR", new Table().AddField("Criteria ID", ""));
+				multiBatch.Forms.Add("meUIObj", MeUiObj());
 			}
-			return dictionary;
+			return multiBatch;
 		}
 	}
 
@@ -67,9 +68,8 @@ static class Host
 	{
 		get
 		{
-			Dictionary dictionary = Load("Mekorma Vendor Validation", 4140);
-			try { dictionary.Forms["ME_Batch"].ToString(); }
-			catch (System.Collections.Generic.KeyNotFoundException) {
+			if (vendorValidation == null) {
+				Dictionary dictionary = vendorValidation = Load("Mekorma Vendor Validation", 4140);
 				foreach (string name in Names(typeof(MekormaVendorValidation.MekormaVendorValidationTables))) dictionary.Tables.Add(name, new Table());
 				foreach (string name in Names(typeof(MekormaVendorValidation.MekormaVendorValidationProcedures))) dictionary.Procedures.Add(name, new Script(a => { }));
 				foreach (string name in Names(typeof(MekormaVendorValidation.MekormaVendorValidationFunctions))) dictionary.Functions.Add(name, new Script(a => { }));
@@ -86,7 +86,7 @@ static class Host
 					new FieldWithEvents<short>(dictionary, "ME_Triggers[1]", 3), new FieldWithEvents<short>(dictionary, "ME_Triggers[2]", 0)));
 				dictionary.Globals.Add("ValidationObject", ValidationObject(dictionary, "ValidationObject"));
 			}
-			return dictionary;
+			return vendorValidation;
 		}
 	}
 

@@ -42,8 +42,14 @@ namespace Microsoft.Dexterity.Bridge
 	public class Script
 	{
 		private readonly Action<Argument[]> body;
-		private readonly List<KeyValuePair<Delegate, KeyValuePair<AttachType, Action<Argument[]>>>> handlers =
-			new List<KeyValuePair<Delegate, KeyValuePair<AttachType, Action<Argument[]>>>>();
+		private readonly List<Attached> handlers = new List<Attached>();
+
+		private class Attached
+		{
+			internal Delegate Key;
+			internal AttachType Type;
+			internal Action<Argument[]> Run;
+		}
 
 		public Script(Action<Argument[]> body)
 		{
@@ -52,7 +58,7 @@ namespace Microsoft.Dexterity.Bridge
 
 		internal void Attach(Delegate key, AttachType type, Action<Argument[]> handler)
 		{
-			handlers.Add(new KeyValuePair<Delegate, KeyValuePair<AttachType, Action<Argument[]>>>(key, new KeyValuePair<AttachType, Action<Argument[]>>(type, handler)));
+			handlers.Add(new Attached { Key = key, Type = type, Run = handler });
 		}
 
 		internal void Detach(Delegate key)
@@ -75,7 +81,7 @@ namespace Microsoft.Dexterity.Bridge
 		private void Run(Argument[] args, AttachType type)
 		{
 			foreach (var h in handlers.ToArray()) {
-				if (h.Value.Key == type) { h.Value.Value(args); }
+				if (h.Type == type) { h.Run(args); }
 			}
 		}
 	}
