@@ -1,6 +1,7 @@
 // Stand-in for the host's Dexterity Bridge: composite fields, whose value holds the component fields
 // by name, and array fields, whose elements are fields.
 using System;
+using System.Linq;
 
 namespace Microsoft.Dexterity.Bridge
 {
@@ -22,12 +23,12 @@ namespace Microsoft.Dexterity.Bridge
 
 		public new bool IsEmpty
 		{
-			get { return All(c => c.IsEmpty); }
+			get { return Value.Items.All(c => c.Value.IsEmpty); }
 		}
 
 		public new bool IsFilled
 		{
-			get { return All(c => c.IsFilled); }
+			get { return Value.Items.All(c => c.Value.IsFilled); }
 		}
 
 		public void Enable() { IsEnabled = true; }
@@ -38,12 +39,6 @@ namespace Microsoft.Dexterity.Bridge
 		public void Unlock() { IsLocked = false; }
 		public new void Clear() { foreach (var c in Value.Items) { c.Value.Clear(); } }
 		public new void Fill() { foreach (var c in Value.Items) { c.Value.Fill(); } }
-
-		private bool All(Func<FieldBase, bool> test)
-		{
-			foreach (var c in Value.Items) { if (!test(c.Value)) { return false; } }
-			return true;
-		}
 	}
 
 	/// <summary>An array field of the host: its elements are fields.</summary>
