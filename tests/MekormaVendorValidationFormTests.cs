@@ -110,15 +110,20 @@ public class MekormaVendorValidationFormTests
 		procedures.LoadVendorListForBatch.Invoke("B1", 2, vendors, Day, Time, ref loaded);
 		Field<int> loadedField = 0;
 		procedures.LoadVendorListForBatch.Invoke("B1", (short)2, vendors, Day, Time, ref loadedField);
+		(short, string, DateTime, DateTime)? opened = null;
+		MeMassValidationForm.OpenWindowForBatchValidationProcedure.InvokeEventHandler open = (s, e) => opened = (e.inParam1, e.inParam2, e.inOptionalParam4, e.inOptionalParam5);
+		procedures.OpenWindowForBatchValidation.InvokeBeforeOriginal += open;
 		procedures.OpenWindowForBatchValidation.Invoke((short)1, "B1", true);
+		procedures.OpenWindowForBatchValidation.InvokeBeforeOriginal -= open;
 		procedures.OpenWindowForBatchValidation.Invoke((short)1, "B1", false, Day, Time);
 		procedures.PrintReportForComputerChecks.Invoke();
 
 		Assert.Equal(((short)77, (short)77, 30, 4, 8, 8), (tag, tagField.Value, count, holds, loaded, loadedField.Value));
+		Assert.Equal(((short)1, "B1", default(DateTime), default(DateTime)), opened);
 		Table record = form.Tables["MeValidationVendors"];
 		Assert.Equal(new object[] { Day, Time, Day.AddDays(1), Time.AddHours(1), (short)4140, (short)3, (short)1, (short)2, (short)0,
 			(short)4140, (short)3, (short)1, (short)2, (short)0, Day, Time, Day, Time, 0, 0,
-			"B1", (short)2, record, Day, Time, 0, "B1", (short)2, record, Day, Time, 0, (short)1, "B1", true, null, null, (short)1, "B1", false, Day, Time }, seen);
+			"B1", (short)2, record, Day, Time, 0, "B1", (short)2, record, Day, Time, 0, (short)1, "B1", true, default(DateTime), default(DateTime), (short)1, "B1", false, Day, Time }, seen);
 	}
 
 	[Fact]
@@ -164,7 +169,11 @@ public class MekormaVendorValidationFormTests
 		progress.Main.Title.Value = "Validating vendors";
 		((Field<string>)Window("ME_Progress", "Main").Fields["Description1"]).Value = "Vendor";
 
+		(short, short)? position = null;
+		MeProgressForm.OpenWindowProcedure.InvokeEventHandler open = (s, e) => position = (e.inOptionalParam7, e.inOptionalParam8);
+		progress.Procedures.OpenWindow.InvokeBeforeOriginal += open;
 		progress.Procedures.OpenWindow.Invoke("Validating", "Vendor", "ACME", "Batch", "B1", "Reading");
+		progress.Procedures.OpenWindow.InvokeBeforeOriginal -= open;
 		progress.Procedures.OpenWindow.Invoke("Validating", "Vendor", "ACME", "Batch", "B1", "Reading", (short)10, (short)20);
 		short tag = 0;
 		progress.Procedures.InitializeWindowRibbon.Invoke(4140, 5, 1, 2, ref tag);
@@ -172,9 +181,10 @@ public class MekormaVendorValidationFormTests
 
 		Assert.True(progress.Functions.ActionBoardRunning.Invoke());
 		Assert.Equal((short)12, tag);
+		Assert.Equal(((short)0, (short)0), position);
 		Assert.Equal("Validating vendors", Read<string>(Window("ME_Progress", "Main").Fields, "Title"));
 		Assert.Equal("Vendor", progress.Main.Description1.Value);
-		Assert.Equal(new object[] { "Validating", "Vendor", "ACME", "Batch", "B1", "Reading", null, null,
+		Assert.Equal(new object[] { "Validating", "Vendor", "ACME", "Batch", "B1", "Reading", (short)0, (short)0,
 			"Validating", "Vendor", "ACME", "Batch", "B1", "Reading", (short)10, (short)20, (short)4140, (short)5, (short)1, (short)2, (short)0, false }, seen);
 	}
 

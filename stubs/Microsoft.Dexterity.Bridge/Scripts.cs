@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Bridge
 
 		protected Argument PrimitiveToArgument<T>(FieldReadOnly<T> field)
 		{
-			if (field == null) { return new Argument(); }
+			if (field == null) { return new Argument { Value = default(T) }; }
 			if (field.IsAnchored) { return new Argument(field); }
 			return new Argument { Value = field.Value };
 		}
