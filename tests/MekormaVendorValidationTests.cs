@@ -70,6 +70,7 @@ public class MekormaVendorValidationTests
 		other.Status = 4;
 		Assert.NotEqual(Batch("B1"), other);
 		Assert.False(Batch("B1").Equals(new ValidationObjectCompositeReadOnly(Batch("B1"))));
+		Assert.Contains(new ValidationObjectCompositeData(), new HashSet<ValidationObjectCompositeData> { default });
 	}
 
 	[Fact]

@@ -199,9 +199,9 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         public override int GetHashCode()
         {
             int hashCode = 0;
-            hashCode ^= BatchNumber.GetHashCode();
-            hashCode ^= BatchSource.GetHashCode();
-            hashCode ^= VendorId.GetHashCode();
+            hashCode ^= BatchNumber?.GetHashCode() ?? 0;
+            hashCode ^= BatchSource?.GetHashCode() ?? 0;
+            hashCode ^= VendorId?.GetHashCode() ?? 0;
             hashCode ^= CreatedDate.GetHashCode();
             hashCode ^= CreatedTime.GetHashCode();
             hashCode ^= Count.GetHashCode();
