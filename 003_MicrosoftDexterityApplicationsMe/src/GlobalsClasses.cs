@@ -193,8 +193,8 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         #endregion
 
         /// <summary>
-        /// Folds each property's hash into zero with XOR. Equals compares the same ten properties,
-        /// so two equal structs always get the same hash.
+        /// Folds each property's hash into zero with XOR, a null string counting as 0. Equals
+        /// compares the same ten properties, so two equal structs always get the same hash.
         /// </summary>
         public override int GetHashCode()
         {
