@@ -34,8 +34,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			// Both accessors forward to the base class, and only the attach type tells the two
 			// events apart. Remove takes no attach type, so one call serves handlers added to
 			// either event.
-			add    { AddEventHandler((Delegate)value, AttachType.Before); }
-			remove { RemoveEventHandler((Delegate)value); }
+			add    { AddEventHandler(value, AttachType.Before); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		/// <summary>
@@ -45,8 +45,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.After); }
-			remove { RemoveEventHandler((Delegate)value); }
+			add    { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		#region Constructors

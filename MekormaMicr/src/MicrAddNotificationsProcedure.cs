@@ -32,9 +32,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Forwards to the base class with AttachType.Before, the only thing that separates
 			// this event from InvokeAfterOriginal.
-			add    { AddEventHandler((Delegate)value, AttachType.Before); }
+			add    { AddEventHandler(value, AttachType.Before); }
 			// Removal passes no attach type, so the same base call serves both events.
-			remove { RemoveEventHandler((Delegate)value); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		/// <summary>
@@ -44,8 +44,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.After); }
-			remove { RemoveEventHandler((Delegate)value); }
+			add    { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		#region Constructors

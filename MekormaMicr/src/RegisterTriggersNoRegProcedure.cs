@@ -30,9 +30,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Hands the handler to the base class as a before handler; the after event uses
 			// AttachType.After.
-			add    { AddEventHandler((Delegate)value, AttachType.Before); }
+			add    { AddEventHandler(value, AttachType.Before); }
 			// Removal gives no attach type, so the same call works for either event.
-			remove { RemoveEventHandler((Delegate)value); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		/// <summary>
@@ -42,8 +42,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.After); }
-			remove { RemoveEventHandler((Delegate)value); }
+			add    { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		#region Constructors

@@ -30,9 +30,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// The base class keeps the handler as a before handler; the after event passes
 			// AttachType.After instead.
-			add    { AddEventHandler((Delegate)value, AttachType.Before); }
+			add    { AddEventHandler(value, AttachType.Before); }
 			// No attach type is passed on removal, so this serves handlers of either event.
-			remove { RemoveEventHandler((Delegate)value); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		/// <summary>
@@ -42,8 +42,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.After); }
-			remove { RemoveEventHandler((Delegate)value); }
+			add    { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		#region Constructors

@@ -30,9 +30,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Registers the handler with the base class as a before handler; InvokeAfterOriginal
 			// differs only in passing AttachType.After.
-			add    { AddEventHandler((Delegate)value, AttachType.Before); }
+			add    { AddEventHandler(value, AttachType.Before); }
 			// Passes no attach type, so one removal call covers either event.
-			remove { RemoveEventHandler((Delegate)value); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		/// <summary>
@@ -42,8 +42,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.After); }
-			remove { RemoveEventHandler((Delegate)value); }
+			add    { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		#region Constructors

@@ -31,9 +31,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Forwards the handler to the base class as a before handler; the after event differs
 			// only in AttachType.After.
-			add    { AddEventHandler((Delegate)value, AttachType.Before); }
+			add    { AddEventHandler(value, AttachType.Before); }
 			// No attach type is passed, so removal covers either event.
-			remove { RemoveEventHandler((Delegate)value); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		/// <summary>
@@ -43,8 +43,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.After); }
-			remove { RemoveEventHandler((Delegate)value); }
+			add    { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
 		}
 
 		#region Constructors

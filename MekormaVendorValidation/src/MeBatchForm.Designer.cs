@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 					}
 					set {
 						_IoHoldCount = value;
-						_arguments[3].Value = ((object)(value));
+						_arguments[3].Value = value;
 					}
 				}
 
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 					}
 					set {
 						_IoVendorPlacedOnHold = value;
-						_arguments[4].Value = ((object)(value));
+						_arguments[4].Value = value;
 					}
 				}
 			}

@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<short> WindowTypeTemp = WindowType;
                 Microsoft.Dexterity.Bridge.Field<short> RibbonTagTemp = RibbonTag;
                 this.Invoke(ProductIdTemp, FormIdTemp, WindowIdTemp, WindowTypeTemp, ref RibbonTagTemp);
-                RibbonTag = ((short)(RibbonTagTemp));
+                RibbonTag = RibbonTagTemp;
             }
         }
         

@@ -873,19 +873,19 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             public void Invoke(ref global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.BatchDataObjCompositeData BchObj, bool EftBatch, bool UsingEftNumbering)
             {
-                // Converts the data form to a composite with an explicit cast, routes the call
+                // Converts the data form to a composite, routes the call
                 // through the field-based overload, then converts back. For example a BchObj
                 // passed in with some batch values comes out holding whatever the script left in
                 // args[0].
-                global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.BatchDataObjComposite BchObjComposite = ((global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.BatchDataObjComposite)(BchObj));
+                global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.BatchDataObjComposite BchObjComposite = BchObj;
                 // The two plain bools are wrapped as FieldReadOnly values only to match the
                 // field-based overload; they are not read back.
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> EftBatchField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(EftBatch));
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> UsingEftNumberingField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(UsingEftNumbering));
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> EftBatchField = EftBatch;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> UsingEftNumberingField = UsingEftNumbering;
                 this.Invoke(ref BchObjComposite, EftBatchField, UsingEftNumberingField);
                 // Needed because the composite is a local; without this assignment the caller's
                 // BchObj would never see the script's changes.
-                BchObj = ((global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.BatchDataObjCompositeData)(BchObjComposite));
+                BchObj = BchObjComposite;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -1259,14 +1259,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             public void Invoke(ref global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjCompositeData PmVchrSel, string BuildId)
             {
-                // Casts the data form to a composite, calls the field-based overload, and casts
+                // Converts the data form to a composite, calls the field-based overload, and converts
                 // back, so the caller's PmVchrSel ends up holding the refreshed window values.
-                global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjComposite PmVchrSelComposite = ((global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjComposite)(PmVchrSel));
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> BuildIdField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(BuildId));
+                global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjComposite PmVchrSelComposite = PmVchrSel;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> BuildIdField = BuildId;
                 this.Invoke(ref PmVchrSelComposite, BuildIdField);
                 // Without this write-back the changes made to the local composite would be lost
                 // when the method returns.
-                PmVchrSel = ((global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjCompositeData)(PmVchrSelComposite));
+                PmVchrSel = PmVchrSelComposite;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -1662,12 +1662,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 // Converts the data form to a composite, calls the field-based overload, and
                 // writes the result back into PmBatch.
-                global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjComposite PmBatchComposite = ((global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjComposite)(PmBatch));
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> InEntityIdField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InEntityId));
+                global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjComposite PmBatchComposite = PmBatch;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> InEntityIdField = InEntityId;
                 this.Invoke(ref PmBatchComposite, InEntityIdField);
                 // This assignment is what makes the script's changes visible through the caller's
                 // ref PmBatch.
-                PmBatch = ((global::Microsoft.Dexterity.Applications.MultiBatchManagementDictionary.WdcWindowObjCompositeData)(PmBatchComposite));
+                PmBatch = PmBatchComposite;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -1965,19 +1965,19 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 // Wraps each plain value as a Bridge field so the field-based overload can run.
                 // For example, calling with IoHold set to 0 sends 0 in slot 6, and if the script
                 // leaves 1 there IoHold comes back as 1.
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> BatchNumberField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(BatchNumber));
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> CheckbookIdField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(CheckbookId));
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> BatchTotalField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<decimal>)(BatchTotal));
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> PaymentMethodField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(PaymentMethod));
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> EftBatchField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(EftBatch));
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> UsingEftNumberingField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(UsingEftNumbering));
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> BatchNumberField = BatchNumber;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> CheckbookIdField = CheckbookId;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> BatchTotalField = BatchTotal;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> PaymentMethodField = PaymentMethod;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> EftBatchField = EftBatch;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> UsingEftNumberingField = UsingEftNumbering;
                 // IoHold becomes a writable Field<short>, unlike the read-only inputs, because it
                 // has to receive the result.
-                global::Microsoft.Dexterity.Bridge.Field<short> IoHoldField = ((global::Microsoft.Dexterity.Bridge.Field<short>)(IoHold));
+                global::Microsoft.Dexterity.Bridge.Field<short> IoHoldField = IoHold;
                 this.Invoke(BatchNumberField, CheckbookIdField, BatchTotalField, PaymentMethodField, EftBatchField, UsingEftNumberingField, ref IoHoldField);
                 // Copies the field's value back into the caller's short; without this the ref
                 // parameter would keep its old value.
-                IoHold = ((short)(IoHoldField));
+                IoHold = IoHoldField;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -2434,7 +2434,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
                 // The return slot starts as false, so false is what it carries into the script.
-                global::Microsoft.Dexterity.Bridge.Field<bool> RReturnField = ((global::Microsoft.Dexterity.Bridge.Field<bool>)(false));
+                global::Microsoft.Dexterity.Bridge.Field<bool> RReturnField = false;
                 args[0] = this.PrimitiveToArgument<bool>(RReturnField);
                 args[1] = this.PrimitiveToArgument<string>(IBatch);
                 args[2] = this.PrimitiveToArgument<bool>(IoValidateOnPrint);
@@ -2474,18 +2474,18 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             public bool Invoke(string IBatch, ref bool IoValidateOnPrint, ref short IoValidationCycle, ref short IoHoldCount)
             {
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> IBatchField = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(IBatch));
-                global::Microsoft.Dexterity.Bridge.Field<bool> IoValidateOnPrintField = ((global::Microsoft.Dexterity.Bridge.Field<bool>)(IoValidateOnPrint));
-                global::Microsoft.Dexterity.Bridge.Field<short> IoValidationCycleField = ((global::Microsoft.Dexterity.Bridge.Field<short>)(IoValidationCycle));
-                global::Microsoft.Dexterity.Bridge.Field<short> IoHoldCountField = ((global::Microsoft.Dexterity.Bridge.Field<short>)(IoHoldCount));
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> IBatchField = IBatch;
+                global::Microsoft.Dexterity.Bridge.Field<bool> IoValidateOnPrintField = IoValidateOnPrint;
+                global::Microsoft.Dexterity.Bridge.Field<short> IoValidationCycleField = IoValidationCycle;
+                global::Microsoft.Dexterity.Bridge.Field<short> IoHoldCountField = IoHoldCount;
                 // The bool result is kept in a local so the three write-backs below can run before
                 // it is returned.
                 bool result = this.Invoke(IBatchField, ref IoValidateOnPrintField, ref IoValidationCycleField, ref IoHoldCountField);
-                IoValidateOnPrint = ((bool)(IoValidateOnPrintField));
-                IoValidationCycle = ((short)(IoValidationCycleField));
+                IoValidateOnPrint = IoValidateOnPrintField;
+                IoValidationCycle = IoValidationCycleField;
                 // Without these three assignments the caller's ref variables would keep their
                 // values from before the call.
-                IoHoldCount = ((short)(IoHoldCountField));
+                IoHoldCount = IoHoldCountField;
                 return result;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
