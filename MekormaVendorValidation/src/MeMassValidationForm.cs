@@ -1223,32 +1223,33 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                     this.PrimitiveToArgument(FormId),
                     this.PrimitiveToArgument(WindowId),
                     this.PrimitiveToArgument(WindowType),
-                    this.PrimitiveToArgument((FieldReadOnly<Int16>)RibbonTag)};
+                    this.PrimitiveToArgument(RibbonTag)};
                 // Runs the script; any change to RibbonTag stays in arguments[4] until the copy
                 // below.
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Only an unanchored field is updated from the array; an anchored field is
                 // skipped. Index 4 is RibbonTag's slot because it was the fifth item placed in the
                 // array.
-                if (!((FieldReadOnly<Int16>)RibbonTag).IsAnchored) {
-                    ((FieldReadWrite<Int16>)RibbonTag).Value = (Int16)arguments[4].Value;
+                if (!RibbonTag.IsAnchored) {
+                    RibbonTag.Value = (Int16)arguments[4].Value;
                 }
             }
             /// <summary>
             /// Overload for plain Int16 values. It wraps each value in a field, calls the field
-            /// overload, then reads p4 back into the ref parameter. Example: RibbonTag 0 goes in as
-            /// p4; if the script leaves 12 in arguments[4], p4 becomes 12 and so does RibbonTag.
+            /// overload, then reads RibbonTagField back into the ref parameter. Example: RibbonTag 0
+            /// goes in as RibbonTagField; if the script leaves 12 in arguments[4], RibbonTagField
+            /// becomes 12 and so does RibbonTag.
             /// </summary>
             public void Invoke(Int16 ProductId, Int16 FormId, Int16 WindowId, Int16 WindowType, ref Int16 RibbonTag) {
-                FieldReadOnly<Int16> p0 = (FieldReadOnly<Int16>)ProductId;
-                FieldReadOnly<Int16> p1 = (FieldReadOnly<Int16>)FormId;
-                FieldReadOnly<Int16> p2 = (FieldReadOnly<Int16>)WindowId;
-                FieldReadOnly<Int16> p3 = (FieldReadOnly<Int16>)WindowType;
-                Field<Int16> p4 = (Field<Int16>)RibbonTag;
-                this.Invoke(p0, p1, p2, p3, ref p4);
-                // The ref parameter is overwritten unconditionally from p4, so if no copy
-                // happened, the caller gets back the value it passed in.
-                RibbonTag = (Int16)p4;
+                FieldReadOnly<Int16> ProductIdField = ProductId;
+                FieldReadOnly<Int16> FormIdField = FormId;
+                FieldReadOnly<Int16> WindowIdField = WindowId;
+                FieldReadOnly<Int16> WindowTypeField = WindowType;
+                Field<Int16> RibbonTagField = RibbonTag;
+                this.Invoke(ProductIdField, FormIdField, WindowIdField, WindowTypeField, ref RibbonTagField);
+                // The ref parameter is overwritten unconditionally from RibbonTagField, so if no
+                // copy happened, the caller gets back the value it passed in.
+                RibbonTag = RibbonTagField;
             }
             // Event arguments for InitializeWindowRibbon
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1484,17 +1485,17 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 Argument[] arguments = new Argument[] {
                     this.PrimitiveToArgument(IDate),
                     this.PrimitiveToArgument(ITime),
-                    this.PrimitiveToArgument((FieldReadOnly<Int32>)IoCount),
-                    this.PrimitiveToArgument((FieldReadOnly<Int32>)IoHoldCount)};
+                    this.PrimitiveToArgument(IoCount),
+                    this.PrimitiveToArgument(IoHoldCount)};
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The two counts are copied back independently, hold count first. Each copy is
                 // skipped if that field is anchored, so a caller can see one value updated and the
                 // other unchanged.
-                if (!((FieldReadOnly<Int32>)IoHoldCount).IsAnchored) {
-                    ((FieldReadWrite<Int32>)IoHoldCount).Value = (Int32)arguments[3].Value;
+                if (!IoHoldCount.IsAnchored) {
+                    IoHoldCount.Value = (Int32)arguments[3].Value;
                 }
-                if (!((FieldReadOnly<Int32>)IoCount).IsAnchored) {
-                    ((FieldReadWrite<Int32>)IoCount).Value = (Int32)arguments[2].Value;
+                if (!IoCount.IsAnchored) {
+                    IoCount.Value = (Int32)arguments[2].Value;
                 }
             }
             /// <summary>
@@ -1504,13 +1505,13 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             /// 3.
             /// </summary>
             public void Invoke(DateTime IDate, DateTime ITime, ref Int32 IoCount, ref Int32 IoHoldCount) {
-                FieldReadOnly<DateTime> p0 = (FieldReadOnly<DateTime>)IDate;
-                FieldReadOnly<DateTime> p1 = (FieldReadOnly<DateTime>)ITime;
-                Field<Int32> p2 = (Field<Int32>)IoCount;
-                Field<Int32> p3 = (Field<Int32>)IoHoldCount;
-                this.Invoke(p0, p1, ref p2, ref p3);
-                IoCount = (Int32)p2;
-                IoHoldCount = (Int32)p3;
+                FieldReadOnly<DateTime> IDateField = IDate;
+                FieldReadOnly<DateTime> ITimeField = ITime;
+                Field<Int32> IoCountField = IoCount;
+                Field<Int32> IoHoldCountField = IoHoldCount;
+                this.Invoke(IDateField, ITimeField, ref IoCountField, ref IoHoldCountField);
+                IoCount = IoCountField;
+                IoHoldCount = IoHoldCountField;
             }
             // Event arguments for CountRecords
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1653,16 +1654,16 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                     Table.ToArgument(MeValidationVendors),
                     this.PrimitiveToArgument(IDateStamp),
                     this.PrimitiveToArgument(ITimeStamp),
-                    this.PrimitiveToArgument((FieldReadOnly<Int32>)IoCount)};
+                    this.PrimitiveToArgument(IoCount)};
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The count is copied from slot 5 only when its field is not anchored.
-                if (!((FieldReadOnly<Int32>)IoCount).IsAnchored) {
-                    ((FieldReadWrite<Int32>)IoCount).Value = (Int32)arguments[5].Value;
+                if (!IoCount.IsAnchored) {
+                    IoCount.Value = (Int32)arguments[5].Value;
                 }
             }
             /// <summary>
-            /// Overload for plain values. The table reference passes through unchanged as p2, and
-            /// only IoCount is read back. Example: IoCount 0 in; if the script leaves 40 in slot 5,
+            /// Overload for plain values. The table reference passes through unchanged, and only
+            /// IoCount is read back. Example: IoCount 0 in; if the script leaves 40 in slot 5,
             /// IoCount returns as 40.
             /// </summary>
             public void Invoke(
@@ -1673,16 +1674,15 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                         DateTime ITimeStamp,
                         ref Int32 IoCount
                     ) {
-                FieldReadOnly<String> p0 = (FieldReadOnly<String>)IBatch;
-                FieldReadOnly<Int16> p1 = (FieldReadOnly<Int16>)IPrintCycle;
-                MeValidationVendorsTable p2 = MeValidationVendors;
-                FieldReadOnly<DateTime> p3 = (FieldReadOnly<DateTime>)IDateStamp;
-                FieldReadOnly<DateTime> p4 = (FieldReadOnly<DateTime>)ITimeStamp;
-                Field<Int32> p5 = (Field<Int32>)IoCount;
-                this.Invoke(p0, p1, p2, p3, p4, ref p5);
-                // Overwrites the ref count from p5 even when no copy was made, returning the
-                // caller's original value in that case.
-                IoCount = (Int32)p5;
+                FieldReadOnly<String> IBatchField = IBatch;
+                FieldReadOnly<Int16> IPrintCycleField = IPrintCycle;
+                FieldReadOnly<DateTime> IDateStampField = IDateStamp;
+                FieldReadOnly<DateTime> ITimeStampField = ITimeStamp;
+                Field<Int32> IoCountField = IoCount;
+                this.Invoke(IBatchField, IPrintCycleField, MeValidationVendors, IDateStampField, ITimeStampField, ref IoCountField);
+                // Overwrites the ref count from IoCountField even when no copy was made, returning
+                // the caller's original value in that case.
+                IoCount = IoCountField;
             }
             // Event arguments for LoadVendorListForBatch
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -2087,18 +2087,18 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             public Int32 Invoke(FieldReadOnly<DateTime> IDate, FieldReadOnly<DateTime> ITime) {
                 // The result field starts at 0 and takes slot 0 ahead of the parameters, so IDate
                 // and ITime sit at 1 and 2.
-                Field<Int32> result = (Field<Int32>)0;
+                Field<Int32> result = 0;
                 Argument[] arguments = new Argument[] {
-                    this.PrimitiveToArgument((FieldReadOnly<Int32>)result),
+                    this.PrimitiveToArgument(result),
                     this.PrimitiveToArgument(IDate),
                     this.PrimitiveToArgument(ITime)};
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The result is copied from slot 0 only when unanchored; otherwise the starting 0
                 // is returned.
-                if (!((FieldReadOnly<Int32>)result).IsAnchored) {
-                    ((FieldReadWrite<Int32>)result).Value = (Int32)arguments[0].Value;
+                if (!result.IsAnchored) {
+                    result.Value = (Int32)arguments[0].Value;
                 }
-                return (Int32)result;
+                return result;
             }
             // Event arguments for CountRecordWithoutExclusions
             public class InvokeEventArgs : FunctionEventArgs {
@@ -2214,20 +2214,20 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                     ) {
                 // The result starts as false and is replaced by slot 0 after the script runs,
                 // unless its field is anchored.
-                Field<Boolean> result = (Field<Boolean>)false;
+                Field<Boolean> result = false;
                 Argument[] arguments = new Argument[] {
-                    this.PrimitiveToArgument((FieldReadOnly<Boolean>)result),
+                    this.PrimitiveToArgument(result),
                     this.PrimitiveToArgument(IBatch),
-                    this.PrimitiveToArgument((FieldReadOnly<Int32>)IoHoldCount)};
+                    this.PrimitiveToArgument(IoHoldCount)};
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The hold count is copied back from slot 2 before the result is read.
-                if (!((FieldReadOnly<Int32>)IoHoldCount).IsAnchored) {
-                    ((FieldReadWrite<Int32>)IoHoldCount).Value = (Int32)arguments[2].Value;
+                if (!IoHoldCount.IsAnchored) {
+                    IoHoldCount.Value = (Int32)arguments[2].Value;
                 }
-                if (!((FieldReadOnly<Boolean>)result).IsAnchored) {
-                    ((FieldReadWrite<Boolean>)result).Value = (Boolean)arguments[0].Value;
+                if (!result.IsAnchored) {
+                    result.Value = (Boolean)arguments[0].Value;
                 }
-                return (Boolean)result;
+                return result;
             }
             /// <summary>
             /// Overload for plain values that turns the nullable count into a field: a value
@@ -2235,19 +2235,18 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             /// to the field overload.
             /// </summary>
             public Boolean Invoke(String IBatch, [Optional] ref System.Nullable<Int32> IoHoldCount) {
-                FieldReadOnly<String> p0 = (FieldReadOnly<String>)IBatch;
-                Field<Int32> p1;
+                FieldReadOnly<String> IBatchField = IBatch;
+                Field<Int32> IoHoldCountField;
                 Boolean ret;
-                System.Nullable<Int32> temp2;
                 // The field is built only when the caller supplied a count, using
                 // GetValueOrDefault to read it.
-                if ((temp2 = IoHoldCount).HasValue) {
-                    p1 = (Field<Int32>)temp2.GetValueOrDefault();
+                if (IoHoldCount.HasValue) {
+                    IoHoldCountField = IoHoldCount.Value;
                 } else {
-                    p1 = null;
+                    IoHoldCountField = null;
                 }
-                ret = this.Invoke(p0, ref p1);
-                IoHoldCount = (Int32)p1;
+                ret = this.Invoke(IBatchField, ref IoHoldCountField);
+                IoHoldCount = IoHoldCountField;
                 return ret;
             }
             // Event arguments for BatchHasHoldVendors
@@ -2369,35 +2368,35 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                         FieldReadOnly<Int16> ICycle,
                         ref Field<Int32> IoHoldCount
                     ) {
-                Field<Boolean> result = (Field<Boolean>)false;
+                Field<Boolean> result = false;
                 Argument[] arguments = new Argument[] {
-                    this.PrimitiveToArgument((FieldReadOnly<Boolean>)result),
+                    this.PrimitiveToArgument(result),
                     this.PrimitiveToArgument(IBatch),
                     this.PrimitiveToArgument(ISource),
                     this.PrimitiveToArgument(ICycle),
-                    this.PrimitiveToArgument((FieldReadOnly<Int32>)IoHoldCount)};
+                    this.PrimitiveToArgument(IoHoldCount)};
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The hold count is copied from slot 4, then the result from slot 0, each only if
                 // its field is unanchored.
-                if (!((FieldReadOnly<Int32>)IoHoldCount).IsAnchored) {
-                    ((FieldReadWrite<Int32>)IoHoldCount).Value = (Int32)arguments[4].Value;
+                if (!IoHoldCount.IsAnchored) {
+                    IoHoldCount.Value = (Int32)arguments[4].Value;
                 }
-                if (!((FieldReadOnly<Boolean>)result).IsAnchored) {
-                    ((FieldReadWrite<Boolean>)result).Value = (Boolean)arguments[0].Value;
+                if (!result.IsAnchored) {
+                    result.Value = (Boolean)arguments[0].Value;
                 }
-                return (Boolean)result;
+                return result;
             }
             /// <summary>
             /// Overload for plain values. Example: IoHoldCount 0 in; if the script leaves true in
             /// slot 0 and 5 in slot 4, it returns true and IoHoldCount becomes 5.
             /// </summary>
             public Boolean Invoke(String IBatch, String ISource, Int16 ICycle, ref Int32 IoHoldCount) {
-                FieldReadOnly<String> p0 = (FieldReadOnly<String>)IBatch;
-                FieldReadOnly<String> p1 = (FieldReadOnly<String>)ISource;
-                FieldReadOnly<Int16> p2 = (FieldReadOnly<Int16>)ICycle;
-                Field<Int32> p3 = (Field<Int32>)IoHoldCount;
-                Boolean ret = this.Invoke(p0, p1, p2, ref p3);
-                IoHoldCount = (Int32)p3;
+                FieldReadOnly<String> IBatchField = IBatch;
+                FieldReadOnly<String> ISourceField = ISource;
+                FieldReadOnly<Int16> ICycleField = ICycle;
+                Field<Int32> IoHoldCountField = IoHoldCount;
+                Boolean ret = this.Invoke(IBatchField, ISourceField, ICycleField, ref IoHoldCountField);
+                IoHoldCount = IoHoldCountField;
                 return ret;
             }
             // Event arguments for BatchShouldBeValidated
@@ -2533,16 +2532,16 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             public Int32 Invoke(FieldReadOnly<DateTime> IDate, FieldReadOnly<DateTime> ITime) {
                 // The result starts at 0 and stays 0 if its field is anchored and so never copied
                 // back.
-                Field<Int32> result = (Field<Int32>)0;
+                Field<Int32> result = 0;
                 Argument[] arguments = new Argument[] {
-                    this.PrimitiveToArgument((FieldReadOnly<Int32>)result),
+                    this.PrimitiveToArgument(result),
                     this.PrimitiveToArgument(IDate),
                     this.PrimitiveToArgument(ITime)};
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
-                if (!((FieldReadOnly<Int32>)result).IsAnchored) {
-                    ((FieldReadWrite<Int32>)result).Value = (Int32)arguments[0].Value;
+                if (!result.IsAnchored) {
+                    result.Value = (Int32)arguments[0].Value;
                 }
-                return (Int32)result;
+                return result;
             }
             // Event arguments for CountHoldVendors
             public class InvokeEventArgs : FunctionEventArgs {
@@ -2657,26 +2656,26 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                         [Optional] ref Field<Int16> IoDateDiff,
                         [Optional] ref Field<Boolean> IoHold
                     ) {
-                Field<Boolean> result = (Field<Boolean>)false;
+                Field<Boolean> result = false;
                 Argument[] arguments = new Argument[] {
-                    this.PrimitiveToArgument((FieldReadOnly<Boolean>)result),
+                    this.PrimitiveToArgument(result),
                     this.PrimitiveToArgument(IVendor),
                     this.PrimitiveToArgument(IPrintCycle),
-                    this.PrimitiveToArgument((FieldReadOnly<Int16>)IoDateDiff),
-                    this.PrimitiveToArgument((FieldReadOnly<Boolean>)IoHold)};
+                    this.PrimitiveToArgument(IoDateDiff),
+                    this.PrimitiveToArgument(IoHold)};
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Copies run in the order hold from slot 4, date difference from slot 3, then
                 // result from slot 0, each skipped for an anchored field.
-                if (!((FieldReadOnly<Boolean>)IoHold).IsAnchored) {
-                    ((FieldReadWrite<Boolean>)IoHold).Value = (Boolean)arguments[4].Value;
+                if (!IoHold.IsAnchored) {
+                    IoHold.Value = (Boolean)arguments[4].Value;
                 }
-                if (!((FieldReadOnly<Int16>)IoDateDiff).IsAnchored) {
-                    ((FieldReadWrite<Int16>)IoDateDiff).Value = (Int16)arguments[3].Value;
+                if (!IoDateDiff.IsAnchored) {
+                    IoDateDiff.Value = (Int16)arguments[3].Value;
                 }
-                if (!((FieldReadOnly<Boolean>)result).IsAnchored) {
-                    ((FieldReadWrite<Boolean>)result).Value = (Boolean)arguments[0].Value;
+                if (!result.IsAnchored) {
+                    result.Value = (Boolean)arguments[0].Value;
                 }
-                return (Boolean)result;
+                return result;
             }
             /// <summary>
             /// Overload for plain values. Each nullable becomes a field when it has a value and
@@ -2688,29 +2687,27 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                         [Optional] ref System.Nullable<Int16> IoDateDiff,
                         [Optional] ref System.Nullable<Boolean> IoHold
                     ) {
-                FieldReadOnly<String> p0 = (FieldReadOnly<String>)IVendor;
-                FieldReadOnly<Int16> p1 = (FieldReadOnly<Int16>)IPrintCycle;
-                Field<Int16> p2;
-                Field<Boolean> p3;
+                FieldReadOnly<String> IVendorField = IVendor;
+                FieldReadOnly<Int16> IPrintCycleField = IPrintCycle;
+                Field<Int16> IoDateDiffField;
+                Field<Boolean> IoHoldField;
                 Boolean ret;
-                System.Nullable<Int16> temp4;
                 // The date difference field is built only when the caller supplied a value.
-                if ((temp4 = IoDateDiff).HasValue) {
-                    p2 = (Field<Int16>)temp4.GetValueOrDefault();
+                if (IoDateDiff.HasValue) {
+                    IoDateDiffField = IoDateDiff.Value;
                 } else {
-                    p2 = null;
+                    IoDateDiffField = null;
                 }
-                System.Nullable<Boolean> temp5;
                 // The same handling applies to the hold flag.
-                if ((temp5 = IoHold).HasValue) {
-                    p3 = (Field<Boolean>)temp5.GetValueOrDefault();
+                if (IoHold.HasValue) {
+                    IoHoldField = IoHold.Value;
                 } else {
-                    p3 = null;
+                    IoHoldField = null;
                 }
-                ret = this.Invoke(p0, p1, ref p2, ref p3);
+                ret = this.Invoke(IVendorField, IPrintCycleField, ref IoDateDiffField, ref IoHoldField);
                 // Both ref parameters are reassigned from the fields after the call.
-                IoDateDiff = (Int16)p2;
-                IoHold = (Boolean)p3;
+                IoDateDiff = IoDateDiffField;
+                IoHold = IoHoldField;
                 return ret;
             }
             // Event arguments for NeedToValidateVendor
