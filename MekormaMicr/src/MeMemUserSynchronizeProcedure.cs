@@ -96,8 +96,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// Built on first read, so the dictionary starts empty and lasts as long as this
 				// single instance.
 				if (userProperties == null) {
-					Dictionary<string, string> newCollection = new Dictionary<string, string>();
-					userProperties = newCollection;
+					userProperties = new Dictionary<string, string>();
 				}
 				return userProperties;
 			}
@@ -126,8 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// The cast throws InvalidCastException if a delegate of another type was registered.
 			// Each handler call builds a new InvokeEventArgs from the current args.
-			InvokeEventHandler handlerTyped = (InvokeEventHandler)handler;
-			handlerTyped(this, new InvokeEventArgs(args));
+			((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
 		}
 
 		/// <summary>

@@ -95,8 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// Built empty on first read and kept on the single instance, so entries added here
 				// remain for every later caller.
 				if (userProperties == null) {
-					Dictionary<string, string> newCollection = new Dictionary<string, string>();
-					userProperties = newCollection;
+					userProperties = new Dictionary<string, string>();
 				}
 				return userProperties;
 			}
@@ -124,8 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// The cast throws InvalidCastException if the registered delegate is not this class's
 			// handler type. A new InvokeEventArgs is built for each handler call.
-			InvokeEventHandler handlerTyped = (InvokeEventHandler)handler;
-			handlerTyped(this, new InvokeEventArgs(args));
+			((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
 		}
 
 		/// <summary>

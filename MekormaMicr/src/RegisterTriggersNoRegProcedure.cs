@@ -91,8 +91,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// Starts as an empty dictionary on first read and is kept on the single instance.
 				if (userProperties == null) {
-					Dictionary<string, string> newCollection = new Dictionary<string, string>();
-					userProperties = newCollection;
+					userProperties = new Dictionary<string, string>();
 				}
 				return userProperties;
 			}
@@ -120,8 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// A delegate of any other type makes this cast throw InvalidCastException. Each
 			// handler call builds a new args object.
-			InvokeEventHandler handlerTyped = (InvokeEventHandler)handler;
-			handlerTyped(this, new InvokeEventArgs(args));
+			((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
 		}
 
 		/// <summary>

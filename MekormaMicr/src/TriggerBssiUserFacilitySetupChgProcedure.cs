@@ -91,8 +91,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// Created empty on first read and then shared by all users of the single instance.
 				if (userProperties == null) {
-					Dictionary<string, string> newCollection = new Dictionary<string, string>();
-					userProperties = newCollection;
+					userProperties = new Dictionary<string, string>();
 				}
 				return userProperties;
 			}
@@ -120,8 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Throws InvalidCastException if a delegate of another type was registered. Every
 			// handler call builds a new InvokeEventArgs.
-			InvokeEventHandler handlerTyped = (InvokeEventHandler)handler;
-			handlerTyped(this, new InvokeEventArgs(args));
+			((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
 		}
 
 		/// <summary>

@@ -92,8 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// The dictionary is created empty on first read and then kept for the life of the
 				// single instance.
 				if (userProperties == null) {
-					Dictionary<string, string> newCollection = new Dictionary<string, string>();
-					userProperties = newCollection;
+					userProperties = new Dictionary<string, string>();
 				}
 				return userProperties;
 			}
@@ -121,8 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// The cast throws InvalidCastException for a delegate of any other type. Each handler
 			// gets a newly built InvokeEventArgs.
-			InvokeEventHandler handlerTyped = (InvokeEventHandler)handler;
-			handlerTyped(this, new InvokeEventArgs(args));
+			((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
 		}
 
 		/// <summary>

@@ -92,8 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// Created empty on first read and kept on the single instance.
 				if (userProperties == null) {
-					Dictionary<string, string> newCollection = new Dictionary<string, string>();
-					userProperties = newCollection;
+					userProperties = new Dictionary<string, string>();
 				}
 				return userProperties;
 			}
@@ -121,8 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// The cast throws InvalidCastException for a delegate of another type. A new
 			// InvokeEventArgs, with its own table copy, is built for each handler call.
-			InvokeEventHandler handlerTyped = (InvokeEventHandler)handler;
-			handlerTyped(this, new InvokeEventArgs(args));
+			((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
 		}
 
 		/// <summary>

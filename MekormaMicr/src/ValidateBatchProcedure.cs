@@ -93,8 +93,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// Created empty on first read and kept on the single instance for all later
 				// callers.
 				if (userProperties == null) {
-					Dictionary<string, string> newCollection = new Dictionary<string, string>();
-					userProperties = newCollection;
+					userProperties = new Dictionary<string, string>();
 				}
 				return userProperties;
 			}
@@ -122,8 +121,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// The cast throws InvalidCastException for a delegate of another type. Each handler
 			// gets a newly built InvokeEventArgs.
-			InvokeEventHandler handlerTyped = (InvokeEventHandler)handler;
-			handlerTyped(this, new InvokeEventArgs(args));
+			((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
 		}
 
 		/// <summary>

@@ -76,8 +76,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         public Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    Dictionary<string, string> _tmp0 = new Dictionary<string, string>();
-                    userProperties = _tmp0;
+                    userProperties = new Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -97,8 +96,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         /// InvokeEventArgs along with the arguments.
         /// </summary>
         protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler _local = ((InvokeEventHandler)(handler));
-            _local(this, new InvokeEventArgs(args, returnValue));
+            ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args, returnValue));
         }
         
         /// <summary>

@@ -131,8 +131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             #endregion
             #region Factory Method
     		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-				InvokeEventHandler eventHandler = ((InvokeEventHandler)(handler));
-				eventHandler(this, new InvokeEventArgs(args));
+				((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
 			}
 			#endregion
             
@@ -142,8 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
             		if (userProperties == null) {
-            			System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-            			userProperties = newUserProperties;
+            			userProperties = new System.Collections.Generic.Dictionary<string, string>();
             		}
                     return userProperties;
                 }
@@ -178,10 +176,9 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             public void Invoke(string IBatch, short IPrintCycle, MeValidationVendorsTempTable MeValidationVendorsTemp, ref short IoHoldCount, ref bool IoVendorPlacedOnHold) {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> paramIBatch = IBatch;
                 Microsoft.Dexterity.Bridge.FieldReadOnly<short> paramIPrintCycle = IPrintCycle;
-                MeValidationVendorsTempTable paramMeValidationVendorsTemp = MeValidationVendorsTemp;
                 Microsoft.Dexterity.Bridge.Field<short> paramIoHoldCount = IoHoldCount;
                 Microsoft.Dexterity.Bridge.Field<bool> paramIoVendorPlacedOnHold = IoVendorPlacedOnHold;
-                this.Invoke(paramIBatch, paramIPrintCycle, paramMeValidationVendorsTemp, ref paramIoHoldCount, ref paramIoVendorPlacedOnHold);
+                this.Invoke(paramIBatch, paramIPrintCycle, MeValidationVendorsTemp, ref paramIoHoldCount, ref paramIoVendorPlacedOnHold);
                 IoHoldCount = paramIoHoldCount;
                 IoVendorPlacedOnHold = paramIoVendorPlacedOnHold;
             }

@@ -990,9 +990,8 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 // Called by the base class once for each subscribed handler. The cast assumes the
                 // delegate is an InvokeEventHandler, which is the only delegate type these events
                 // accept.
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
                 // A new InvokeEventArgs is built from the argument array for each handler call.
-                invokeHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
             }
             public void Invoke() {
                 // No parameters: the script runs with an empty argument array and nothing is read
@@ -1068,10 +1067,9 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for DuplicateVendorList
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
                 // One InvokeEventArgs per handler call, unpacking the four date and time
                 // arguments.
-                invokeHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Takes an old and a new date/time pair as read-only fields. They are placed in the
@@ -1203,13 +1201,11 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for InitializeWindowRibbon
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
             }
             /// <summary>
-            /// Four read-only Int16 inputs and one in-out RibbonTag. RibbonTag is cast to
-            /// FieldReadOnly only to build its argument; after the script runs, its value is copied
-            /// back from the array.
+            /// Four read-only Int16 inputs and one in-out RibbonTag. After the script runs, RibbonTag's
+            /// value is copied back from the array.
             /// </summary>
             public void Invoke(
                         FieldReadOnly<Int16> ProductId,
@@ -1371,9 +1367,8 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for ClearUnusedData
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
                 // Builds the event args from the two-item array for each handler.
-                invokeHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Passes a date and a time as two read-only arguments and returns no values.
@@ -1467,13 +1462,11 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for CountRecords
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
             }
             /// <summary>
-            /// Two read-only inputs, then two in-out counts passed by ref. The counts are cast to
-            /// FieldReadOnly only to build their arguments; their results come back through indexes
-            /// 2 and 3.
+            /// Two read-only inputs, then two in-out counts passed by ref. The counts' results come
+            /// back through indexes 2 and 3.
             /// </summary>
             public void Invoke(
                         FieldReadOnly<DateTime> IDate,
@@ -1629,8 +1622,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for LoadVendorListForBatch
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Takes the batch, print cycle, a vendors table, a date and time stamp and an in-out
@@ -1815,8 +1807,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for OpenWindowForBatchValidation
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Caller, batch and verbose are required; date and time are marked Optional. When a
@@ -1953,8 +1944,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for PrintReportForComputerChecks
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// No arguments: the script runs with an empty array and nothing is returned.
@@ -2077,8 +2067,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
                 // Function handlers receive the return value as a separate argument, which is
                 // passed into InvokeEventArgs next to the parameter array.
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args, returnValue));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Returns the script's Int32 result. Example: if the script leaves 7 in slot 0, the
@@ -2201,8 +2190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for BatchHasHoldVendors
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args, returnValue));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Returns a Boolean and can also return a hold count through the optional ref field.
@@ -2355,8 +2343,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for BatchShouldBeValidated
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args, returnValue));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Batch, source and cycle go in; a hold count comes back by ref together with the
@@ -2522,8 +2509,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for CountHoldVendors
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args, returnValue));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Same shape as CountRecordWithoutExclusions: a date and a time go in, and an Int32
@@ -2642,8 +2628,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             // Dexterity-generated event proxy for NeedToValidateVendor
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-                invokeHandler(this, new InvokeEventArgs(args, returnValue));
+                ((InvokeEventHandler)handler)(this, new InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Vendor and print cycle go in; a date difference and a hold flag can come back

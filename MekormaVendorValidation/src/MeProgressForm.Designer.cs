@@ -269,8 +269,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler typedHander = ((InvokeEventHandler)(handler));
-                typedHander(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -360,8 +359,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler typedHander = ((InvokeEventHandler)(handler));
-                typedHander(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -519,8 +517,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler typedHander = ((InvokeEventHandler)(handler));
-                typedHander(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -732,8 +729,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
-                InvokeEventHandler typedHander = ((InvokeEventHandler)(handler));
-                typedHander(this, new InvokeEventArgs(args, returnValue));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args, returnValue));
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -74,8 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         public Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    Dictionary<string, string> _tmp0 = new Dictionary<string, string>();
-                    userProperties = _tmp0;
+                    userProperties = new Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -91,8 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         }
         
         protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-            InvokeEventHandler _local = ((InvokeEventHandler)(handler));
-            _local(this, new InvokeEventArgs(args));
+            ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
         }
         
         /// <summary>

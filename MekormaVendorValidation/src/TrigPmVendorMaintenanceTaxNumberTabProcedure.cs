@@ -79,8 +79,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         public Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    Dictionary<string, string> _tmp0 = new Dictionary<string, string>();
-                    userProperties = _tmp0;
+                    userProperties = new Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -104,8 +103,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
         /// this cast matches them.
         /// </summary>
         protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-            InvokeEventHandler _local = ((InvokeEventHandler)(handler));
-            _local(this, new InvokeEventArgs(args));
+            ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
         }
         
         public void Invoke() {

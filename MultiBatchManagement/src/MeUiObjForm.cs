@@ -227,8 +227,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -286,10 +285,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
                 // A fresh InvokeEventArgs is created per handler call, so each handler gets its
                 // own converted snapshot of the arguments.
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Callers may pass plain strings and shorts because the Bridge field types convert
@@ -460,8 +458,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // strings here that survive between invocations.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -509,8 +506,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// The table is passed through Table.ToArgument rather than PrimitiveToArgument,
@@ -594,8 +590,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // A map that starts empty and is kept for the singleton's lifetime.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -643,8 +638,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Seven input values packed in script order: batch number at 0, checkbook at 1,
@@ -792,8 +786,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Lazily created string map kept for the life of this singleton.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -841,8 +834,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// BchObj is turned into an argument with its own ToArgument, the two flags with
@@ -978,8 +970,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Starts empty on first read and persists for the singleton's lifetime.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1025,8 +1016,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Values go into args in the script's order: batch number, checkbook, batch total,
@@ -1186,8 +1176,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // String map created empty on first read and reused afterwards.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1234,8 +1223,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// PmVchrSel goes in at slot 0 and BuildId at slot 1; after the script returns,
@@ -1343,8 +1331,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Created lazily and retained for the singleton's lifetime.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1390,8 +1377,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// One-slot argument array; with the batch number as the only input there is nothing to
@@ -1466,8 +1452,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Map created empty on first use and kept afterwards.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1513,8 +1498,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// The batch number is the only argument, at index 0; the method returns once the
@@ -1588,8 +1572,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Map starts empty on first read and stays with the singleton.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1635,8 +1618,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// PmBatch at slot 0, InEntityId at slot 1; after the call PmBatch is refreshed from
@@ -1745,8 +1727,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Map created empty on first read and kept afterwards.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1792,8 +1773,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Because WinObj is passed as WdcWindowObjCompositeReadOnly and not by ref, there is
@@ -1881,8 +1861,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Created empty on first read and kept with the singleton.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1928,8 +1907,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
             }
             /// <summary>
             /// Six inputs fill slots 0 to 5 in script order and IoHold takes slot 6; only IoHold is
@@ -2222,8 +2200,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Map created empty on first read and kept with the singleton.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -2270,8 +2247,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args, returnValue));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Sends a Field&lt;short&gt; starting at 0 as args[0], runs the function, then reads
@@ -2373,8 +2349,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Created empty on first read and kept for the singleton's lifetime.
                     if ((userProperties == null))
                     {
-                        global::System.Collections.Generic.Dictionary<string, string> _userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _userProperties;
+                        userProperties = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -2421,8 +2396,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler eventHandlerTypedHandler = ((InvokeEventHandler)(handler));
-                eventHandlerTypedHandler(this, new InvokeEventArgs(args, returnValue));
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// args[0] is the return slot, args[1] the batch, args[2] to args[4] the three in-out
