@@ -106,15 +106,15 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             Argument[] _arguments = new Argument[2];
             // The return slot starts as null and takes whatever string the script leaves in
             // _arguments[0].
-            Field<string> _ = ((string)(null));
-            _arguments[0] = this.PrimitiveToArgument<string>(_);
+            Field<string> result = ((string)(null));
+            _arguments[0] = this.PrimitiveToArgument<string>(result);
             _arguments[1] = this.PrimitiveToArgument<string>(OiOldMessage);
             this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
-            if ((_.IsAnchored == false)) {
-                _.Value = ((string)(_arguments[0].Value));
+            if ((result.IsAnchored == false)) {
+                result.Value = ((string)(_arguments[0].Value));
             }
-            // The returned value is the field _, converted to a string.
-            return _;
+            // The returned value is the result field, converted to a string.
+            return result;
         }
         
         public class InvokeEventArgs : FunctionEventArgs {

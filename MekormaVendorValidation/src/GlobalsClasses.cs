@@ -588,18 +588,18 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             {
                 // The keys use the host component names, the same ones the collection constructor
                 // and FromResult read, so the callee and those readers agree on names.
-                ComponentValueCollection tempVar = new ComponentValueCollection();
-                tempVar.Add("Batch Number", _CompositeStruct.BatchNumber);
-                tempVar.Add("Batch Source", _CompositeStruct.BatchSource);
-                tempVar.Add("Vendor ID", _CompositeStruct.VendorId);
-                tempVar.Add("Created Date", _CompositeStruct.CreatedDate);
-                tempVar.Add("Created Time", _CompositeStruct.CreatedTime);
-                tempVar.Add("Count", _CompositeStruct.Count);
-                tempVar.Add("FailureCount", _CompositeStruct.FailureCount);
-                tempVar.Add("HoldCount", _CompositeStruct.HoldCount);
-                tempVar.Add("Active", _CompositeStruct.Active);
-                tempVar.Add("Status", _CompositeStruct.Status);
-                result.Value = tempVar;
+                ComponentValueCollection components = new ComponentValueCollection();
+                components.Add("Batch Number", _CompositeStruct.BatchNumber);
+                components.Add("Batch Source", _CompositeStruct.BatchSource);
+                components.Add("Vendor ID", _CompositeStruct.VendorId);
+                components.Add("Created Date", _CompositeStruct.CreatedDate);
+                components.Add("Created Time", _CompositeStruct.CreatedTime);
+                components.Add("Count", _CompositeStruct.Count);
+                components.Add("FailureCount", _CompositeStruct.FailureCount);
+                components.Add("HoldCount", _CompositeStruct.HoldCount);
+                components.Add("Active", _CompositeStruct.Active);
+                components.Add("Status", _CompositeStruct.Status);
+                result.Value = components;
             }
 
             return result;

@@ -102,14 +102,14 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             Argument[] _arguments = new Argument[1];
             // Starts as false, so the method returns false unless the script writes true into slot
             // 0.
-            Field<bool> _ = false;
-            _arguments[0] = this.PrimitiveToArgument<bool>(_);
+            Field<bool> result = false;
+            _arguments[0] = this.PrimitiveToArgument<bool>(result);
             this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
             // The script's value is copied from _arguments[0] only when the field is unanchored.
-            if ((_.IsAnchored == false)) {
-                _.Value = ((bool)(_arguments[0].Value));
+            if ((result.IsAnchored == false)) {
+                result.Value = ((bool)(_arguments[0].Value));
             }
-            return _;
+            return result;
         }
         
         public class InvokeEventArgs : FunctionEventArgs {

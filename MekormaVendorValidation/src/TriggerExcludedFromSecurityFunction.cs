@@ -102,18 +102,18 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             Argument[] _arguments = new Argument[4];
             // The return slot starts false, so the method returns false unless the script stores
             // true in _arguments[0].
-            Field<bool> _ = false;
+            Field<bool> result = false;
             // The return value takes slot 0 and pushes the three inputs to slots 1 to 3.
-            _arguments[0] = this.PrimitiveToArgument<bool>(_);
+            _arguments[0] = this.PrimitiveToArgument<bool>(result);
             _arguments[1] = this.PrimitiveToArgument<short>(IDictId);
             _arguments[2] = this.PrimitiveToArgument<int>(ISecurityId);
             _arguments[3] = this.PrimitiveToArgument<short>(IResType);
             this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
             // The result is copied from _arguments[0] only when the field is not anchored.
-            if ((_.IsAnchored == false)) {
-                _.Value = ((bool)(_arguments[0].Value));
+            if ((result.IsAnchored == false)) {
+                result.Value = ((bool)(_arguments[0].Value));
             }
-            return _;
+            return result;
         }
         
         public class InvokeEventArgs : FunctionEventArgs {
