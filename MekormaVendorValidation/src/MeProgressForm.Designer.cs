@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
     using System;
     using Dex = Microsoft.Dexterity.Bridge;
-    using DexApp = Microsoft.Dexterity.Applications;
     
     
     /// <summary>
