@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 }
             }
             #endregion
-            #region Table Factory
+            #region Script Access
             #region Basic Properties
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
@@ -129,13 +129,13 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             	}
             }
             #endregion
-            #region Factory Method
+            #region Event Firing
     		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
 				((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args));
 			}
 			#endregion
             
-            #endregion // Table Factory
+            #endregion // Script Access
             private System.Collections.Generic.Dictionary<string, string> userProperties;
             
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 arguments[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeValidationVendorsTemp);
                 arguments[3] = PrimitiveToArgument(IoHoldCount);
                 arguments[4] = PrimitiveToArgument(IoVendorPlacedOnHold);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.NONE);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!IoVendorPlacedOnHold.IsAnchored) {
                     IoVendorPlacedOnHold.Value = ((bool)(arguments[4].Value));
                 }

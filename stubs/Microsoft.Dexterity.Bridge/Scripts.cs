@@ -7,7 +7,7 @@ namespace Microsoft.Dexterity.Bridge
 {
 	public enum AttachType { Before, After }
 
-	public enum InvokeOptions { Default, None, NONE = None }
+	public enum InvokeOptions { Default, None }
 
 	/// <summary>
 	/// One call argument: a value, a host field passed by reference, or a handle (a field's full name
